@@ -1,0 +1,7 @@
+namespace Shark
+{
+public class Tab_RMBAttributeProvider : DataInstance<Tab_RMBAttribute>
+{
+
+}
+}

@@ -1,0 +1,7 @@
+namespace Shark
+{
+public class Tab_RMBProvider : DataInstance<Tab_RMB>
+{
+
+}
+}

@@ -1,0 +1,7 @@
+namespace Shark
+{
+public class Tab_RobotBaseProvider : DataInstance<Tab_RobotBase>
+{
+
+}
+}

@@ -1,0 +1,194 @@
+using System;
+
+namespace Shark
+{
+    public class Tab_SceneNpc : IDataUnit
+    {
+        private int m_Id;
+        public int Id { get { return m_Id; } set { m_Id = value; } }
+
+        private string m_Name;
+        public string Name
+        {
+            get
+            {
+                if (!mIsInit) Init();
+                return m_Name;
+            }
+            set { m_Name = value; }
+        }
+
+        private int m_SceneID;
+        public int SceneID
+        {
+            get
+            {
+                if (!mIsInit) Init();
+                return m_SceneID;
+            }
+            set { m_SceneID = value; }
+        }
+
+        private int m_DataID;
+        public int DataID
+        {
+            get
+            {
+                if (!mIsInit) Init();
+                return m_DataID;
+            }
+            set { m_DataID = value; }
+        }
+
+        private float m_PosX;
+        public float PosX
+        {
+            get
+            {
+                if (!mIsInit) Init();
+                return m_PosX;
+            }
+            set { m_PosX = value; }
+        }
+
+        private float m_PosZ;
+        public float PosZ
+        {
+            get
+            {
+                if (!mIsInit) Init();
+                return m_PosZ;
+            }
+            set { m_PosZ = value; }
+        }
+
+        private float m_FaceDirection;
+        public float FaceDirection
+        {
+            get
+            {
+                if (!mIsInit) Init();
+                return m_FaceDirection;
+            }
+            set { m_FaceDirection = value; }
+        }
+
+        private int m_GroupID;
+        public int GroupID
+        {
+            get
+            {
+                if (!mIsInit) Init();
+                return m_GroupID;
+            }
+            set { m_GroupID = value; }
+        }
+
+        private int m_MutexID;
+        public int MutexID
+        {
+            get
+            {
+                if (!mIsInit) Init();
+                return m_MutexID;
+            }
+            set { m_MutexID = value; }
+        }
+
+        private int m_PatrolId;
+        public int PatrolId
+        {
+            get
+            {
+                if (!mIsInit) Init();
+                return m_PatrolId;
+            }
+            set { m_PatrolId = value; }
+        }
+
+        private float m_PosY;
+        public float PosY
+        {
+            get
+            {
+                if (!mIsInit) Init();
+                return m_PosY;
+            }
+            set { m_PosY = value; }
+        }
+
+        private string dataRow = string.Empty;
+        private bool mIsInit = false;
+
+        public void Load(string dataRow)
+        {
+            if (DataProvider.IsDelayLoad)
+            {
+                this.dataRow = dataRow;
+                m_Id = int.Parse(dataRow.Substring(0, dataRow.IndexOf('\t')));
+                return;
+            }
+            string[] args = dataRow.Split('\t');
+            m_Id = int.Parse(args[0]);
+
+            m_Name = args[1];
+            
+            m_SceneID = int.Parse(args[2]);
+            
+            m_DataID = int.Parse(args[3]);
+            
+            m_PosX = float.Parse(args[4]);
+            
+            m_PosZ = float.Parse(args[5]);
+            
+            m_FaceDirection = float.Parse(args[6]);
+            
+            m_GroupID = int.Parse(args[7]);
+            
+            m_MutexID = int.Parse(args[8]);
+            
+            m_PatrolId = int.Parse(args[9]);
+            
+            m_PosY = float.Parse(args[10]);
+            
+            mIsInit = true;
+        }
+
+        public int GetId()
+        {
+            return Id;
+        }
+
+        void Init()
+        {
+            string[] args = dataRow.Split('\t');
+            
+            m_Name = args[1];
+            
+            m_SceneID = int.Parse(args[2]);
+            
+            m_DataID = int.Parse(args[3]);
+            
+            m_PosX = float.Parse(args[4]);
+            
+            m_PosZ = float.Parse(args[5]);
+            
+            m_FaceDirection = float.Parse(args[6]);
+            
+            m_GroupID = int.Parse(args[7]);
+            
+            m_MutexID = int.Parse(args[8]);
+            
+            m_PatrolId = int.Parse(args[9]);
+            
+            m_PosY = float.Parse(args[10]);
+            
+            mIsInit = true;
+            dataRow = string.Empty;
+        }
+    }
+
+    public class Tab_SceneNpcProvider : DataInstance<Tab_SceneNpc>
+    {
+    }
+}

@@ -1,0 +1,6 @@
+using Cyrivan;
+
+namespace Shark
+{
+    public class Tab_WarPetSkillLimitProvider : DataInstance<Tab_WarPetSkillLimit> {}
+}

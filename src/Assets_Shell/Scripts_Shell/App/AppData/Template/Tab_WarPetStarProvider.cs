@@ -1,0 +1,6 @@
+using Cyrivan;
+
+namespace Shark
+{
+    public class Tab_WarPetStarProvider : DataInstance<Tab_WarPetStar> {}
+}

@@ -1,0 +1,6 @@
+namespace Shark
+{
+    public class Tab_JiLingWuHunLevelUpProvider : DataInstance<Tab_JiLingWuHunLevelUp>
+    {
+    }
+}

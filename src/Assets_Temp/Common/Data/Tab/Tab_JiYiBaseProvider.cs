@@ -1,0 +1,6 @@
+namespace Shark
+{
+    public class Tab_JiYiBaseProvider : DataInstance<Tab_JiYiBase>
+    {
+    }
+}

@@ -1,0 +1,8 @@
+using Database;
+
+namespace Shark
+{
+    public class Tab_YiLuoZhanJingMonsterProvider : DataInstance<Tab_YiLuoZhanJingMonster>
+    {
+    }
+}

@@ -1,0 +1,8 @@
+using Database;
+
+namespace Shark
+{
+    public class Tab_YingYongBaoGiftBaseProvider : DataInstance<Tab_YingYongBaoGiftBase>
+    {
+    }
+}

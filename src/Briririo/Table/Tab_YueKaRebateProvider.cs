@@ -1,0 +1,8 @@
+using Database;
+
+namespace Shark
+{
+    public class Tab_YueKaRebateProvider : DataInstance<Tab_YueKaRebate>
+    {
+    }
+}

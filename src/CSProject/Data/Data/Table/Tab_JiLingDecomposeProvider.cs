@@ -1,0 +1,7 @@
+namespace Shark
+{
+    public class Tab_JiLingDecomposeProvider : DataInstance<Tab_JiLingDecompose>
+    {
+
+    }
+}

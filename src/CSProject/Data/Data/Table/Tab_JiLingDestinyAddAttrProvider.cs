@@ -1,0 +1,7 @@
+namespace Shark
+{
+    public class Tab_JiLingDestinyAddAttrProvider : DataInstance<Tab_JiLingDestinyAddAttr>
+    {
+
+    }
+}

@@ -1,0 +1,7 @@
+namespace Shark
+{
+    public class Tab_JiLingDestinyLevelUpProvider : DataInstance<Tab_JiLingDestinyLevelUp>
+    {
+
+    }
+}

@@ -1,0 +1,7 @@
+namespace Shark
+{
+    public class Tab_JiLingJingJieProvider : DataInstance<Tab_JiLingJingJie>
+    {
+
+    }
+}

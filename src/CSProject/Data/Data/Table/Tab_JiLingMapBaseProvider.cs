@@ -1,0 +1,7 @@
+namespace Shark
+{
+    public class Tab_JiLingMapBaseProvider : DataInstance<Tab_JiLingMapBase>
+    {
+
+    }
+}

@@ -1,0 +1,7 @@
+namespace Shark
+{
+    public class Tab_JiLingQiLingBaseProvider : DataInstance<Tab_JiLingQiLingBase>
+    {
+
+    }
+}

@@ -1,0 +1,7 @@
+namespace Shark
+{
+    public class Tab_JiLingQiLingGongMingAddAttrProvider : DataInstance<Tab_JiLingQiLingGongMingAddAttr>
+    {
+
+    }
+}

@@ -1,0 +1,7 @@
+namespace Shark
+{
+    public class Tab_JiLingQiLingGongMingProvider : DataInstance<Tab_JiLingQiLingGongMing>
+    {
+
+    }
+}

@@ -1,0 +1,7 @@
+namespace Shark
+{
+    public class Tab_JiLingQiLingLevelUpProvider : DataInstance<Tab_JiLingQiLingLevelUp>
+    {
+
+    }
+}

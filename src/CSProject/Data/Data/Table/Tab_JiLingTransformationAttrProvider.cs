@@ -1,0 +1,7 @@
+namespace Shark
+{
+    public class Tab_JiLingTransformationAttrProvider : DataInstance<Tab_JiLingTransformationAttr>
+    {
+
+    }
+}

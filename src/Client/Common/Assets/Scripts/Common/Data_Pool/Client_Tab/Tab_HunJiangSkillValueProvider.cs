@@ -1,0 +1,7 @@
+namespace Shark
+{
+    public class Tab_HunJiangSkillValueProvider : DataInstance<Tab_HunJiangSkillValue>
+    {
+
+    }
+}

@@ -1,0 +1,7 @@
+namespace Shark
+{
+    public class Tab_HunJiangXunBaoProvider : DataInstance<Tab_HunJiangXunBao>
+    {
+
+    }
+}

@@ -1,0 +1,7 @@
+namespace Shark
+{
+    public class Tab_IapGiftProvider : DataInstance<Tab_IapGift>
+    {
+
+    }
+}

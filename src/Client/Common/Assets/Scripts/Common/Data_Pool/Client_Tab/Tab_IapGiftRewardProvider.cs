@@ -1,0 +1,7 @@
+namespace Shark
+{
+    public class Tab_IapGiftRewardProvider : DataInstance<Tab_IapGiftReward>
+    {
+
+    }
+}

@@ -1,0 +1,458 @@
+using System;
+
+namespace Shark
+{
+	public class Tab_FakeObject : IDataUnit
+	{
+		private int m_Id;
+
+		private int m_CharModelId;
+
+		private int m_AnimaId;
+
+		private float m_XOffSet;
+
+		private float m_YOffSet;
+
+		private float m_ZOffset;
+
+		private float m_XRotation;
+
+		private float m_YRotation;
+
+		private float m_ZRotation;
+
+		private float m_CameraRotationX;
+
+		private bool m_IsPlayer;
+
+		private string m_BGPath;
+
+		private float m_Scale;
+
+		private float m_sCamYRota;
+
+		private float m_sCamXOffset;
+
+		private float m_sCamZOffset;
+
+		private float m_sCamSize;
+
+		private bool m_HasShadow;
+
+		private float m_CamFieldOfView;
+
+		private bool m_RongYaoTime;
+
+		public int Id
+		{
+			get
+			{
+				return this.m_Id;
+			}
+			set
+			{
+				this.m_Id = value;
+			}
+		}
+
+		public int CharModelId
+		{
+			get
+			{
+				bool flag = !this.mIsInit;
+				if (flag)
+				{
+					this.Init();
+				}
+				return this.m_CharModelId;
+			}
+			set
+			{
+				this.m_CharModelId = value;
+			}
+		}
+
+		public int AnimaId
+		{
+			get
+			{
+				bool flag = !this.mIsInit;
+				if (flag)
+				{
+					this.Init();
+				}
+				return this.m_AnimaId;
+			}
+			set
+			{
+				this.m_AnimaId = value;
+			}
+		}
+
+		public float XOffSet
+		{
+			get
+			{
+				bool flag = !this.mIsInit;
+				if (flag)
+				{
+					this.Init();
+				}
+				return this.m_XOffSet;
+			}
+			set
+			{
+				this.m_XOffSet = value;
+			}
+		}
+
+		public float YOffSet
+		{
+			get
+			{
+				bool flag = !this.mIsInit;
+				if (flag)
+				{
+					this.Init();
+				}
+				return this.m_YOffSet;
+			}
+			set
+			{
+				this.m_YOffSet = value;
+			}
+		}
+
+		public float ZOffset
+		{
+			get
+			{
+				bool flag = !this.mIsInit;
+				if (flag)
+				{
+					this.Init();
+				}
+				return this.m_ZOffset;
+			}
+			set
+			{
+				this.m_ZOffset = value;
+			}
+		}
+
+		public float XRotation
+		{
+			get
+			{
+				bool flag = !this.mIsInit;
+				if (flag)
+				{
+					this.Init();
+				}
+				return this.m_XRotation;
+			}
+			set
+			{
+				this.m_XRotation = value;
+			}
+		}
+
+		public float YRotation
+		{
+			get
+			{
+				bool flag = !this.mIsInit;
+				if (flag)
+				{
+					this.Init();
+				}
+				return this.m_YRotation;
+			}
+			set
+			{
+				this.m_YRotation = value;
+			}
+		}
+
+		public float ZRotation
+		{
+			get
+			{
+				bool flag = !this.mIsInit;
+				if (flag)
+				{
+					this.Init();
+				}
+				return this.m_ZRotation;
+			}
+			set
+			{
+				this.m_ZRotation = value;
+			}
+		}
+
+		public float CameraRotationX
+		{
+			get
+			{
+				bool flag = !this.mIsInit;
+				if (flag)
+				{
+					this.Init();
+				}
+				return this.m_CameraRotationX;
+			}
+			set
+			{
+				this.m_CameraRotationX = value;
+			}
+		}
+
+		public bool IsPlayer
+		{
+			get
+			{
+				bool flag = !this.mIsInit;
+				if (flag)
+				{
+					this.Init();
+				}
+				return this.m_IsPlayer;
+			}
+			set
+			{
+				this.m_IsPlayer = value;
+			}
+		}
+
+		public string BGPath
+		{
+			get
+			{
+				bool flag = !this.mIsInit;
+				if (flag)
+				{
+					this.Init();
+				}
+				return this.m_BGPath;
+			}
+			set
+			{
+				this.m_BGPath = value;
+			}
+		}
+
+		public float Scale
+		{
+			get
+			{
+				bool flag = !this.mIsInit;
+				if (flag)
+				{
+					this.Init();
+				}
+				return this.m_Scale;
+			}
+			set
+			{
+				this.m_Scale = value;
+			}
+		}
+
+		public float sCamYRota
+		{
+			get
+			{
+				bool flag = !this.mIsInit;
+				if (flag)
+				{
+					this.Init();
+				}
+				return this.m_sCamYRota;
+			}
+			set
+			{
+				this.m_sCamYRota = value;
+			}
+		}
+
+		public float sCamXOffset
+		{
+			get
+			{
+				bool flag = !this.mIsInit;
+				if (flag)
+				{
+					this.Init();
+				}
+				return this.m_sCamXOffset;
+			}
+			set
+			{
+				this.m_sCamXOffset = value;
+			}
+		}
+
+		public float sCamZOffset
+		{
+			get
+			{
+				bool flag = !this.mIsInit;
+				if (flag)
+				{
+					this.Init();
+				}
+				return this.m_sCamZOffset;
+			}
+			set
+			{
+				this.m_sCamZOffset = value;
+			}
+		}
+
+		public float sCamSize
+		{
+			get
+			{
+				bool flag = !this.mIsInit;
+				if (flag)
+				{
+					this.Init();
+				}
+				return this.m_sCamSize;
+			}
+			set
+			{
+				this.m_sCamSize = value;
+			}
+		}
+
+		public bool HasShadow
+		{
+			get
+			{
+				bool flag = !this.mIsInit;
+				if (flag)
+				{
+					this.Init();
+				}
+				return this.m_HasShadow;
+			}
+			set
+			{
+				this.m_HasShadow = value;
+			}
+		}
+
+		public float CamFieldOfView
+		{
+			get
+			{
+				bool flag = !this.mIsInit;
+				if (flag)
+				{
+					this.Init();
+				}
+				return this.m_CamFieldOfView;
+			}
+			set
+			{
+				this.m_CamFieldOfView = value;
+			}
+		}
+
+		public bool RongYaoTime
+		{
+			get
+			{
+				bool flag = !this.mIsInit;
+				if (flag)
+				{
+					this.Init();
+				}
+				return this.m_RongYaoTime;
+			}
+			set
+			{
+				this.m_RongYaoTime = value;
+			}
+		}
+
+		public void Load(string dataRow)
+		{
+			bool isDelayLoad = DataProvider.IsDelayLoad;
+			if (isDelayLoad)
+			{
+				this.dataRow = dataRow;
+				this.m_Id = int.Parse(dataRow.Substring(0, dataRow.IndexOf('\t')));
+			}
+			else
+			{
+				string[] array = dataRow.Split(new char[]
+				{
+					'\t'
+				});
+				this.m_Id = int.Parse(array[0]);
+				this.m_CharModelId = int.Parse(array[1]);
+				this.m_AnimaId = int.Parse(array[2]);
+				this.m_XOffSet = float.Parse(array[3]);
+				this.m_YOffSet = float.Parse(array[4]);
+				this.m_ZOffset = float.Parse(array[5]);
+				this.m_XRotation = float.Parse(array[6]);
+				this.m_YRotation = float.Parse(array[7]);
+				this.m_ZRotation = float.Parse(array[8]);
+				this.m_CameraRotationX = float.Parse(array[9]);
+				this.m_IsPlayer = (array[10].ToUpper().Equals("TRUE") ? 1 : 0) != 0;
+				this.m_BGPath = array[11];
+				this.m_Scale = float.Parse(array[12]);
+				this.m_sCamYRota = float.Parse(array[13]);
+				this.m_sCamXOffset = float.Parse(array[14]);
+				this.m_sCamZOffset = float.Parse(array[15]);
+				this.m_sCamSize = float.Parse(array[16]);
+				this.m_HasShadow = (array[17].ToUpper().Equals("TRUE") ? 1 : 0) != 0;
+				this.m_CamFieldOfView = float.Parse(array[18]);
+				this.m_RongYaoTime = (array[19].ToUpper().Equals("TRUE") ? 1 : 0) != 0;
+				this.mIsInit = true;
+			}
+		}
+
+		public int GetId()
+		{
+			return this.Id;
+		}
+
+		private void Init()
+		{
+			string[] array = this.dataRow.Split(new char[]
+			{
+				'\t'
+			});
+			this.m_CharModelId = int.Parse(array[1]);
+			this.m_AnimaId = int.Parse(array[2]);
+			this.m_XOffSet = float.Parse(array[3]);
+			this.m_YOffSet = float.Parse(array[4]);
+			this.m_ZOffset = float.Parse(array[5]);
+			this.m_XRotation = float.Parse(array[6]);
+			this.m_YRotation = float.Parse(array[7]);
+			this.m_ZRotation = float.Parse(array[8]);
+			this.m_CameraRotationX = float.Parse(array[9]);
+			this.m_IsPlayer = (array[10].ToUpper().Equals("TRUE") ? 1 : 0) != 0;
+			this.m_BGPath = array[11];
+			this.m_Scale = float.Parse(array[12]);
+			this.m_sCamYRota = float.Parse(array[13]);
+			this.m_sCamXOffset = float.Parse(array[14]);
+			this.m_sCamZOffset = float.Parse(array[15]);
+			this.m_sCamSize = float.Parse(array[16]);
+			this.m_HasShadow = (array[17].ToUpper().Equals("TRUE") ? 1 : 0) != 0;
+			this.m_CamFieldOfView = float.Parse(array[18]);
+			this.m_RongYaoTime = (array[19].ToUpper().Equals("TRUE") ? 1 : 0) != 0;
+			this.mIsInit = true;
+			this.dataRow = string.Empty;
+		}
+
+		private string dataRow = string.Empty;
+
+		private bool mIsInit = false;
+	}
+}

@@ -1,0 +1,6 @@
+namespace Shark
+{
+    public class Tab_SkillAddValueProvider : DataInstance<Tab_SkillAddValue>
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Shark
+{
+    public class Tab_SkillBaseProvider : DataInstance<Tab_SkillBase>
+    {
+    }
+}

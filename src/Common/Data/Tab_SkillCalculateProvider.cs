@@ -1,0 +1,6 @@
+namespace Shark
+{
+    public class Tab_SkillCalculateProvider : DataInstance<Tab_SkillCalculate>
+    {
+    }
+}

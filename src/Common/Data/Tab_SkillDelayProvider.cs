@@ -1,0 +1,6 @@
+namespace Shark
+{
+    public class Tab_SkillDelayProvider : DataInstance<Tab_SkillDelay>
+    {
+    }
+}

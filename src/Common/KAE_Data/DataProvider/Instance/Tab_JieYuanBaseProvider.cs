@@ -1,0 +1,8 @@
+namespace Shark
+{
+    using System.Runtime.CompilerServices;
+
+    public class Tab_JieYuanBaseProvider : DataInstance<Tab_JieYuanBase>
+    {
+    }
+}

@@ -1,0 +1,8 @@
+namespace Shark
+{
+    using System.Runtime.CompilerServices;
+
+    public class Tab_JieYuanLevelUpProvider : DataInstance<Tab_JieYuanLevelUp>
+    {
+    }
+}

@@ -1,0 +1,97 @@
+namespace Shark
+{
+    using System;
+    using System.Collections.Generic;
+
+    public class Tab_JieYuanSuit : IDataUnit
+    {
+        private List<int> m_AttrIdList = new List<int>();
+        private List<int> m_AttrValueList = new List<int>();
+        private int m_ID;
+        private string dataRow = string.Empty;
+        private bool mIsInit;
+
+        public int ID
+        {
+            get
+            {
+                return this.m_ID;
+            }
+            set
+            {
+                this.m_ID = value;
+            }
+        }
+
+        public List<int> AttrIdList
+        {
+            get
+            {
+                if (!this.mIsInit)
+                {
+                    this.Init();
+                }
+                return this.m_AttrIdList;
+            }
+            set
+            {
+                this.m_AttrIdList = value;
+            }
+        }
+
+        public List<int> AttrValueList
+        {
+            get
+            {
+                if (!this.mIsInit)
+                {
+                    this.Init();
+                }
+                return this.m_AttrValueList;
+            }
+            set
+            {
+                this.m_AttrValueList = value;
+            }
+        }
+
+        public void Load(string dataRow)
+        {
+            if (DataProvider.IsDelayLoad)
+            {
+                this.dataRow = dataRow;
+                this.m_ID = int.Parse(dataRow.Substring(0, dataRow.IndexOf('\t')));
+            }
+            else
+            {
+                string[] strArray = dataRow.Split(new char[] { '\t' });
+                this.m_ID = int.Parse(strArray[0]);
+                this.m_AttrIdList.Add(int.Parse(strArray[1]));
+                this.m_AttrValueList.Add(int.Parse(strArray[2]));
+                this.m_AttrIdList.Add(int.Parse(strArray[3]));
+                this.m_AttrValueList.Add(int.Parse(strArray[4]));
+                this.m_AttrIdList.Add(int.Parse(strArray[5]));
+                this.m_AttrValueList.Add(int.Parse(strArray[6]));
+                this.mIsInit = true;
+            }
+        }
+
+        public int GetId()
+        {
+            return this.ID;
+        }
+
+        private void Init()
+        {
+            string[] strArray = this.dataRow.Split(new char[] { '\t' });
+            this.m_AttrIdList.Add(int.Parse(strArray[1]));
+            this.m_AttrValueList.Add(int.Parse(strArray[2]));
+            this.m_AttrIdList.Add(int.Parse(strArray[3]));
+            this.m_AttrValueList.Add(int.Parse(strArray[4]));
+            this.m_AttrIdList.Add(int.Parse(strArray[5]));
+            this.m_AttrValueList.Add(int.Parse(strArray[6]));
+            this.mIsInit = true;
+            this.dataRow = string.Empty;
+        }
+    }
+}

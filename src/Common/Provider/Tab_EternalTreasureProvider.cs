@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_EternalTreasureProvider : DataInstance<Tab_EternalTreasure>
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_FakeObjectProvider : DataInstance<Tab_FakeObject>
+	{
+	}
+}

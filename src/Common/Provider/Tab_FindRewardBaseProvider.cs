@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_FindRewardBaseProvider : DataInstance<Tab_FindRewardBase>
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace Shark
+{
+    public class Tab_TimeLimitBagProvider : DataInstance<Tab_TimeLimitBag>
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Shark
+{
+    public class Tab_TimingBoxProvider : DataInstance<Tab_TimingBox>
+    {
+    }
+}

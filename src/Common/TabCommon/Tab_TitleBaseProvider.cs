@@ -1,0 +1,6 @@
+namespace Shark
+{
+    public class Tab_TitleBaseProvider : DataInstance<Tab_TitleBase>
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Shark
+{
+    public class Tab_TitleClassProvider : DataInstance<Tab_TitleClass>
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Shark
+{
+    public class Tab_TreasureProvider : DataInstance<Tab_Treasure>
+    {
+    }
+}

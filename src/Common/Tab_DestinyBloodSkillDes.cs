@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_DestinyBloodSkillDesProvider : DataInstance<Tab_DestinyBloodSkillDes> 
+	{
+	}
+}

@@ -1,0 +1,7 @@
+using Shark;
+namespace Shark 
+{
+	public class Tab_MergeTouZiProvider : DataInstance<Tab_MergeTouZi>
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_RuneAttrProvider : DataInstance<Tab_RuneAttr>
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_RuneBoxWeightProvider : DataInstance<Tab_RuneBoxWeight>
+	{
+	}
+}

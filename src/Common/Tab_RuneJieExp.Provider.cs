@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_RuneJieExpProvider : DataInstance<Tab_RuneJieExp>
+	{
+	}
+}

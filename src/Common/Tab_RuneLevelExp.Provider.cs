@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_RuneLevelExpProvider : DataInstance<Tab_RuneLevelExp>
+	{
+	}
+}

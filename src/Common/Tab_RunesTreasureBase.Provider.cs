@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_RunesTreasureBaseProvider : DataInstance<Tab_RunesTreasureBase>
+	{
+	}
+}

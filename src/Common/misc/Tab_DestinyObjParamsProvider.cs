@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_DestinyObjParamsProvider : DataInstance<Tab_DestinyObjParams> 
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_DymaticSceneEffectProvider : DataInstance<Tab_DymaticSceneEffect> 
+	{
+	}
+}

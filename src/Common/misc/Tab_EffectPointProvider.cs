@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_EffectPointProvider : DataInstance<Tab_EffectPoint> 
+	{
+	}
+}

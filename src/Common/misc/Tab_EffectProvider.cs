@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_EffectProvider : DataInstance<Tab_Effect> 
+	{
+	}
+}

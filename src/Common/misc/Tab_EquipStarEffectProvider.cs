@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_EquipStarEffectProvider : DataInstance<Tab_EquipStarEffect> 
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_EquipTipsProvider : DataInstance<Tab_EquipTips> 
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_FittingBaseProvider : DataInstance<Tab_FittingBase> 
+	{
+	}
+}

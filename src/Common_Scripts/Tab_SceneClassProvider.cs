@@ -1,0 +1,6 @@
+namespace Shark
+{
+    public class Tab_SceneClassProvider : DataInstance<Tab_SceneClass>
+    {
+    }
+}

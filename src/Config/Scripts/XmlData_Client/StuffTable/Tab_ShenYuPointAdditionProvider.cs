@@ -1,0 +1,6 @@
+namespace Shark
+{
+    public class Tab_ShenYuPointAdditionProvider : DataInstance<Tab_ShenYuPointAddition>
+    {
+    }
+}

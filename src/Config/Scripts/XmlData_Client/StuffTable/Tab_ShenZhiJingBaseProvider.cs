@@ -1,0 +1,6 @@
+namespace Shark
+{
+    public class Tab_ShenZhiJingBaseProvider : DataInstance<Tab_ShenZhiJingBase>
+    {
+    }
+}

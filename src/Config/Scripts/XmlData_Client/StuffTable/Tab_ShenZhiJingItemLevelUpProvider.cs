@@ -1,0 +1,6 @@
+namespace Shark
+{
+    public class Tab_ShenZhiJingItemLevelUpProvider : DataInstance<Tab_ShenZhiJingItemLevelUp>
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Shark
+{
+    public class Tab_ShenZhuangLevelUpProvider : DataInstance<Tab_ShenZhuangLevelUp>
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Shark
+{
+    public class Tab_ShiLianBossProvider : DataInstance<Tab_ShiLianBoss>
+    {
+    }
+}

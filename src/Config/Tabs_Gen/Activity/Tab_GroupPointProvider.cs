@@ -1,0 +1,7 @@
+namespace Shark
+{
+    public class Tab_GroupPointProvider : DataInstance<Tab_GroupPoint>
+    {
+
+    }
+}

@@ -1,0 +1,7 @@
+namespace Shark
+{
+    public class Tab_GrowUpBagProvider : DataInstance<Tab_GrowUpBag>
+    {
+
+    }
+}

@@ -1,0 +1,7 @@
+namespace Shark
+{
+    public class Tab_GuideCollectBaseProvider : DataInstance<Tab_GuideCollectBase>
+    {
+
+    }
+}

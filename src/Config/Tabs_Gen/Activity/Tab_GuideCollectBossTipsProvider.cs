@@ -1,0 +1,7 @@
+namespace Shark
+{
+    public class Tab_GuideCollectBossTipsProvider : DataInstance<Tab_GuideCollectBossTips>
+    {
+
+    }
+}

@@ -1,0 +1,7 @@
+namespace Shark
+{
+    public class Tab_GuildActiveBaseProvider : DataInstance<Tab_GuildActiveBase>
+    {
+
+    }
+}

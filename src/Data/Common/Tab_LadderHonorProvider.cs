@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_LadderHonorProvider : DataInstance<Tab_LadderHonor>
+	{	
+	}
+}

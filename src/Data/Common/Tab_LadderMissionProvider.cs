@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_LadderMissionProvider : DataInstance<Tab_LadderMission>
+	{	
+	}
+}

@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_LevelCompensateProvider : DataInstance<Tab_LevelCompensate>
+	{	
+	}
+}

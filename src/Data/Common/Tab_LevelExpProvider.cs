@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_LevelExpProvider : DataInstance<Tab_LevelExp>
+	{	
+	}
+}

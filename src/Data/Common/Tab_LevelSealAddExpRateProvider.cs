@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_LevelSealAddExpRateProvider : DataInstance<Tab_LevelSealAddExpRate>
+	{	
+	}
+}

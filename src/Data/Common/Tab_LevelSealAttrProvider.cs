@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_LevelSealAttrProvider : DataInstance<Tab_LevelSealAttr>
+	{	
+	}
+}

@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_LevelSealBaseProvider : DataInstance<Tab_LevelSealBase>
+	{	
+	}
+}

@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_LevelSealCopySceneProvider : DataInstance<Tab_LevelSealCopyScene>
+	{	
+	}
+}

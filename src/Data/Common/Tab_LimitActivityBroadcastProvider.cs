@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_LimitActivityBroadcastProvider : DataInstance<Tab_LimitActivityBroadcast>
+	{	
+	}
+}

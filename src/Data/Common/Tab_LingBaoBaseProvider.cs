@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_LingBaoBaseProvider : DataInstance<Tab_LingBaoBase>
+	{	
+	}
+}

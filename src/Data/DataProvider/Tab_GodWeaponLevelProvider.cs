@@ -1,0 +1,7 @@
+namespace Shark
+{
+    public class Tab_GodWeaponLevelProvider : DataInstance<Tab_GodWeaponLevel>
+    {
+        public Tab_GodWeaponLevelProvider() { }
+    }
+}

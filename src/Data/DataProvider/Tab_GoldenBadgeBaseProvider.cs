@@ -1,0 +1,7 @@
+namespace Shark
+{
+    public class Tab_GoldenBadgeBaseProvider : DataInstance<Tab_GoldenBadgeBase>
+    {
+        public Tab_GoldenBadgeBaseProvider() { }
+    }
+}

@@ -1,0 +1,7 @@
+namespace Shark
+{
+    public class Tab_GoldenBadgeLevelUpProvider : DataInstance<Tab_GoldenBadgeLevelUp>
+    {
+        public Tab_GoldenBadgeLevelUpProvider() { }
+    }
+}

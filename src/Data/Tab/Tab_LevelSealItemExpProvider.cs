@@ -1,0 +1,10 @@
+namespace Shark
+{
+    public class Tab_LevelSealItemExpProvider : DataInstance<Tab_LevelSealItemExp>
+    {
+        public Tab_LevelSealItemExpProvider()
+            : base()
+        {
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace Shark
+{
+    public class Tab_MailProvider : DataInstance<Tab_Mail>
+    {
+        public Tab_MailProvider()
+            : base()
+        {
+        }
+    }
+}

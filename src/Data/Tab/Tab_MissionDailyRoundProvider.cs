@@ -1,0 +1,10 @@
+namespace Shark
+{
+    public class Tab_MissionDailyRoundProvider : DataInstance<Tab_MissionDailyRound>
+    {
+        public Tab_MissionDailyRoundProvider()
+            : base()
+        {
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace Shark
+{
+    public class Tab_MissionOperationNumProvider : DataInstance<Tab_MissionOperationNum>
+    {
+        public Tab_MissionOperationNumProvider()
+            : base()
+        {
+        }
+    }
+}

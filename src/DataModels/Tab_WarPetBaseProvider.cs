@@ -1,0 +1,6 @@
+namespace Shark
+{
+    public class Tab_WarPetBaseProvider : DataInstance<Tab_WarPetBase>
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace Shark
+{
+    public class Tab_WarPetCompoundProvider : DataInstance<Tab_WarPetCompound>
+	{
+	}
+}

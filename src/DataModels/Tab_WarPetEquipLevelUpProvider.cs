@@ -1,0 +1,6 @@
+namespace Shark
+{
+    public class Tab_WarPetEquipLevelUpProvider : DataInstance<Tab_WarPetEquipLevelUp>
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace Shark
+{
+    public class Tab_WarPetEquipProvider : DataInstance<Tab_WarPetEquip>
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace Shark
+{
+    public class Tab_WarPetEquipStarLevelUpProvider : DataInstance<Tab_WarPetEquipStarLevelUp>
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace Shark
+{
+    public class Tab_WarPetItemDecomposeProvider : DataInstance<Tab_WarPetItemDecompose>
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace Shark
+{
+    public class Tab_WarPetLevelUpProvider : DataInstance<Tab_WarPetLevelUp>
+	{
+	}
+}

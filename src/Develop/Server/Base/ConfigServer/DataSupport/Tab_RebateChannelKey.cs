@@ -1,0 +1,7 @@
+namespace Shark
+{
+    public class Tab_RebateChannelKeyProvider : DataInstance<Tab_RebateChannelKey>
+    {
+
+    }
+}

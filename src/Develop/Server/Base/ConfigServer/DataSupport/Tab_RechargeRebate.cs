@@ -1,0 +1,7 @@
+namespace Shark
+{
+    public class Tab_RechargeRebateProvider : DataInstance<Tab_RechargeRebate>
+    {
+
+    }
+}

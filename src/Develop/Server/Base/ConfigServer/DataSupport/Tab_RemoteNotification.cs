@@ -1,0 +1,7 @@
+namespace Shark
+{
+    public class Tab_RemoteNotificationProvider : DataInstance<Tab_RemoteNotification>
+    {
+
+    }
+}

@@ -1,0 +1,7 @@
+namespace Shark
+{
+    public class Tab_RobotRoleNameProvider : DataInstance<Tab_RobotRoleName>
+    {
+
+    }
+}

@@ -1,0 +1,7 @@
+namespace Shark
+{
+    public class Tab_SceneBossProvider : DataInstance<Tab_SceneBoss>
+    {
+
+    }
+}

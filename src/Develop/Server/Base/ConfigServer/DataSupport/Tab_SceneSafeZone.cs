@@ -1,0 +1,7 @@
+namespace Shark
+{
+    public class Tab_SceneSafeZoneProvider : DataInstance<Tab_SceneSafeZone>
+    {
+
+    }
+}

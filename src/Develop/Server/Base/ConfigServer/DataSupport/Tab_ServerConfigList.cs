@@ -1,0 +1,7 @@
+namespace Shark
+{
+    public class Tab_ServerConfigListProvider : DataInstance<Tab_ServerConfigList>
+    {
+
+    }
+}

@@ -1,0 +1,11 @@
+namespace Shark
+{															
+	/// <summary>
+	/// Tab_EquipAttrRate
+	/// </summary>
+	
+	public class Tab_EquipAttrRateProvider : DataInstance<Tab_EquipAttrRate>
+	{	
+	}
+	
+}

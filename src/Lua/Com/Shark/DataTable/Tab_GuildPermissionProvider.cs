@@ -1,0 +1,6 @@
+namespace Shark
+{
+    public class Tab_GuildPermissionProvider : DataInstance<Tab_GuildPermission>
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Shark
+{
+    public class Tab_GuildPresentProvider : DataInstance<Tab_GuildPresent>
+    {
+    }
+}

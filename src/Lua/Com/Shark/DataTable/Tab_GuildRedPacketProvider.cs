@@ -1,0 +1,6 @@
+namespace Shark
+{
+    public class Tab_GuildRedPacketProvider : DataInstance<Tab_GuildRedPacket>
+    {
+    }
+}

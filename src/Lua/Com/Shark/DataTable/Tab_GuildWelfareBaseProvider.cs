@@ -1,0 +1,6 @@
+namespace Shark
+{
+    public class Tab_GuildWelfareBaseProvider : DataInstance<Tab_GuildWelfareBase>
+    {
+    }
+}

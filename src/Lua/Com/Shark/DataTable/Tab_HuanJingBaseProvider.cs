@@ -1,0 +1,6 @@
+namespace Shark
+{
+    public class Tab_HuanJingBaseProvider : DataInstance<Tab_HuanJingBase>
+    {
+    }
+}

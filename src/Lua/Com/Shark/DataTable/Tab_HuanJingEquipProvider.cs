@@ -1,0 +1,6 @@
+namespace Shark
+{
+    public class Tab_HuanJingEquipProvider : DataInstance<Tab_HuanJingEquip>
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Shark
+{
+    public class Tab_HuanJingEquipSlotProvider : DataInstance<Tab_HuanJingEquipSlot>
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Shark
+{
+    public class Tab_PeiShiCompoundBaseProvider : DataInstance<Tab_PeiShiCompoundBase>
+    {
+    }
+}

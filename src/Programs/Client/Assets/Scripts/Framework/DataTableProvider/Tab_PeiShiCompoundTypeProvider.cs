@@ -1,0 +1,6 @@
+namespace Shark
+{
+    public class Tab_PeiShiCompoundTypeProvider : DataInstance<Tab_PeiShiCompoundType>
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Shark
+{
+    public class Tab_PetBaseProvider : DataInstance<Tab_PetBase>
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Shark
+{
+    public class Tab_PetSoulStoneProvider : DataInstance<Tab_PetSoulStone>
+    {
+    }
+}

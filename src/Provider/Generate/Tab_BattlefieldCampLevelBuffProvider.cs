@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_BattlefieldCampLevelBuffProvider:DataInstance<Tab_BattlefieldCampLevelBuff>
+	{
+	}
+}

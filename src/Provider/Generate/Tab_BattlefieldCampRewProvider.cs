@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_BattlefieldCampRewProvider:DataInstance<Tab_BattlefieldCampRew>
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_BattlefieldCollectionRewProvider:DataInstance<Tab_BattlefieldCollectionRew>
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_BattlefieldRankRewProvider:DataInstance<Tab_BattlefieldRankRew>
+	{
+	}
+}

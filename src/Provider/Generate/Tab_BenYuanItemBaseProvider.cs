@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_BenYuanItemBaseProvider:DataInstance<Tab_BenYuanItemBase>
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_baiwanjijie2Provider:DataInstance<Tab_baiwanjijie2>
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_baiwanjijieProvider:DataInstance<Tab_baiwanjijie>
+	{
+	}
+}

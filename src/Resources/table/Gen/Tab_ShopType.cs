@@ -1,0 +1,6 @@
+namespace Shark
+{
+    public class Tab_ShopClassProvider : DataInstance<Tab_ShopClass>
+    {
+    }
+}

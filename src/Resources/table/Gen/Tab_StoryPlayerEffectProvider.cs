@@ -1,0 +1,6 @@
+namespace Shark
+{
+    public class Tab_StoryPlayerEffectProvider : DataInstance<Tab_StoryPlayerEffect>
+    {
+    }
+}

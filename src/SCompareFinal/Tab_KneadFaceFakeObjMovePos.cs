@@ -1,0 +1,6 @@
+namespace Shark
+{
+    public class Tab_KneadFaceFakeObjMovePosProvider : DataInstance<Tab_KneadFaceFakeObjMovePos>
+    {
+    }
+}

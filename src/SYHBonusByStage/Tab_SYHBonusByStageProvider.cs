@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_SYHBonusByStageProvider : DataInstance<Tab_SYHBonusByStage>
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_SYHCangBaoHuiAwardProvider : DataInstance<Tab_SYHCangBaoHuiAward>
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_SYHCangBaoMissionProvider : DataInstance<Tab_SYHCangBaoMission>
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_SYHFestivalActivityListProvider : DataInstance<Tab_SYHFestivalActivityList>
+	{
+	}
+}

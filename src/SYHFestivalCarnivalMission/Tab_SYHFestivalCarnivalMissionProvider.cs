@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_SYHFestivalCarnivalMissionProvider : DataInstance<Tab_SYHFestivalCarnivalMission>
+	{
+	}
+}

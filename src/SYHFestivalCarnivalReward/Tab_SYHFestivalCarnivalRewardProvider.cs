@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_SYHFestivalCarnivalRewardProvider : DataInstance<Tab_SYHFestivalCarnivalReward>
+	{
+	}
+}

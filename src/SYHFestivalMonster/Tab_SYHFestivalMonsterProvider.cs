@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_SYHFestivalMonsterProvider : DataInstance<Tab_SYHFestivalMonster>
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_SYHJianBaoGeProvider : DataInstance<Tab_SYHJianBaoGe>
+	{
+	}
+}

@@ -1,0 +1,7 @@
+namespace Shark
+{
+    public class Tab_CopySceneStageDicProvider : DataInstance<Tab_CopySceneStageDic>
+    {
+
+    }
+}

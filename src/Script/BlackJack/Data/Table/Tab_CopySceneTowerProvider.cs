@@ -1,0 +1,7 @@
+namespace Shark
+{
+    public class Tab_CopySceneTowerProvider : DataInstance<Tab_CopySceneTower>
+    {
+
+    }
+}

@@ -1,0 +1,7 @@
+namespace Shark
+{
+    public class Tab_CopySceneTowerSkillProvider : DataInstance<Tab_CopySceneTowerSkill>
+    {
+
+    }
+}

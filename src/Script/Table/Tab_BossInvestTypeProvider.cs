@@ -1,0 +1,8 @@
+namespace Shark
+{
+    public class Tab_BossInvestTypeProvider : DataInstance<Tab_BossInvestType> {
+        
+        public Tab_BossInvestTypeProvider() {
+        }
+    }
+}

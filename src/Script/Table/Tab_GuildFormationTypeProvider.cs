@@ -1,0 +1,7 @@
+namespace Shark
+{
+    public class Tab_GuildFormationTypeProvider : DataInstance<Tab_GuildFormationType>
+    {
+    }
+
+}

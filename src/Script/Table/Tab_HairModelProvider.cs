@@ -1,0 +1,7 @@
+namespace Shark
+{
+    public class Tab_HairModelProvider : DataInstance<Tab_HairModel>
+    {
+    }
+
+}

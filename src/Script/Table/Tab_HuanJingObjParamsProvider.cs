@@ -1,0 +1,7 @@
+namespace Shark
+{
+    public class Tab_HuanJingObjParamsProvider : DataInstance<Tab_HuanJingObjParams>
+    {
+    }
+
+}

@@ -1,0 +1,7 @@
+namespace Shark
+{
+    public class Tab_HuanLeXunBaoProvider : DataInstance<Tab_HuanLeXunBao>
+    {
+    }
+
+}

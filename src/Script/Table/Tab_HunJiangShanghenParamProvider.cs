@@ -1,0 +1,7 @@
+namespace Shark
+{
+    public class Tab_HunJiangShanghenParamProvider : DataInstance<Tab_HunJiangShanghenParam>
+    {
+    }
+
+}

@@ -1,0 +1,7 @@
+namespace Shark
+{
+    public class Tab_IapGiftUIProvider : DataInstance<Tab_IapGiftUI>
+    {
+    }
+
+}

@@ -1,0 +1,7 @@
+namespace Shark
+{
+    public class Tab_ItemButtonLogicProvider : DataInstance<Tab_ItemButtonLogic>
+    {
+    }
+
+}

@@ -1,0 +1,7 @@
+namespace Shark
+{
+    public class Tab_ItemCompoundTypeSettingProvider : DataInstance<Tab_ItemCompoundTypeSetting>
+    {
+    }
+
+}

@@ -1,0 +1,7 @@
+namespace Shark
+{
+    public class Tab_JiLingTreeBaseProvider : DataInstance<Tab_JiLingTreeBase>
+    {
+    }
+
+}

@@ -1,0 +1,7 @@
+namespace Shark
+{
+    public class Tab_JiYiCardProvider : DataInstance<Tab_JiYiCard>
+    {
+    }
+
+}

@@ -1,0 +1,6 @@
+namespace Shark
+{
+    public class Tab_JiLingWuHunNingHunProvider : DataInstance<Tab_JiLingWuHunNingHun>
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Shark
+{
+public class Tab_LingBaoLevelUpProvider : DataInstance<Tab_LingBaoLevelUp>
+{
+}
+}

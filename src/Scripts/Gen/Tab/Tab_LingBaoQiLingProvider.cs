@@ -1,0 +1,6 @@
+namespace Shark
+{
+public class Tab_LingBaoQiLingProvider : DataInstance<Tab_LingBaoQiLing>
+{
+}
+}

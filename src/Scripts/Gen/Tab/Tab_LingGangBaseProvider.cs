@@ -1,0 +1,6 @@
+namespace Shark
+{
+public class Tab_LingGangBaseProvider : DataInstance<Tab_LingGangBase>
+{
+}
+}

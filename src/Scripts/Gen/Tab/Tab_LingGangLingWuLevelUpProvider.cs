@@ -1,0 +1,6 @@
+namespace Shark
+{
+public class Tab_LingGangLingWuLevelUpProvider : DataInstance<Tab_LingGangLingWuLevelUp>
+{
+}
+}

@@ -1,0 +1,6 @@
+namespace Shark
+{
+public class Tab_LingGangSkillBaseProvider : DataInstance<Tab_LingGangSkillBase>
+{
+}
+}

@@ -1,0 +1,6 @@
+namespace Shark
+{
+public class Tab_LingGangSkillLevelUpProvider : DataInstance<Tab_LingGangSkillLevelUp>
+{
+}
+}

@@ -1,0 +1,6 @@
+namespace Shark
+{
+public class Tab_LingGangStepBaseProvider : DataInstance<Tab_LingGangStepBase>
+{
+}
+}

@@ -1,0 +1,6 @@
+namespace Shark
+{
+public class Tab_LingGangXuLingProvider : DataInstance<Tab_LingGangXuLing>
+{
+}
+}

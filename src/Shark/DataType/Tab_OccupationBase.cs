@@ -1,0 +1,153 @@
+using UnityEngine;
+using System.Collections.Generic;
+
+namespace Shark
+{
+	public class Tab_OccupationBase : IDataUnit
+	{
+		private int m_ID;
+		public int ID { 
+			get{
+				return m_ID;
+			}
+			set{
+				 m_ID = value;
+			}
+		}
+		private string m_MenPaiName;
+		public string MenPaiName { 
+			get{
+				if(!mIsInit)Init();
+				return m_MenPaiName;
+			}
+			set{
+				 m_MenPaiName = value;
+			}
+		}
+		private int m_RoleBaseId;
+		public int RoleBaseId { 
+			get{
+				if(!mIsInit)Init();
+				return m_RoleBaseId;
+			}
+			set{
+				 m_RoleBaseId = value;
+			}
+		}
+		private List<int> m_SkillList = new List<int>();
+		public List<int> SkillList { 
+			get{
+				if(!mIsInit)Init();
+				return m_SkillList;
+			}
+			set{
+				 m_SkillList = value;
+			}
+		}
+		private int m_StarSoulSkillId;
+		public int StarSoulSkillId { 
+			get{
+				if(!mIsInit)Init();
+				return m_StarSoulSkillId;
+			}
+			set{
+				 m_StarSoulSkillId = value;
+			}
+		}
+		private int m_DefaultModel;
+		public int DefaultModel { 
+			get{
+				if(!mIsInit)Init();
+				return m_DefaultModel;
+			}
+			set{
+				 m_DefaultModel = value;
+			}
+		}
+		private int m_FemaleModel;
+		public int FemaleModel { 
+			get{
+				if(!mIsInit)Init();
+				return m_FemaleModel;
+			}
+			set{
+				 m_FemaleModel = value;
+			}
+		}
+		private int m_DefaultWeapon;
+		public int DefaultWeapon { 
+			get{
+				if(!mIsInit)Init();
+				return m_DefaultWeapon;
+			}
+			set{
+				 m_DefaultWeapon = value;
+			}
+		}
+		private float m_HghtAdjstNmbrd;
+		public float HghtAdjstNmbrd { 
+			get{
+				if(!mIsInit)Init();
+				return m_HghtAdjstNmbrd;
+			}
+			set{
+				 m_HghtAdjstNmbrd = value;
+			}
+		}
+		private string dataRow = string.Empty;
+		private bool mIsInit = false;
+		public void Load(string dataRow)
+		{
+			if(DataProvider.IsDelayLoad){
+				this.dataRow = dataRow;
+				m_ID = int.Parse(dataRow.Substring(0,dataRow.IndexOf('\t')));
+			}
+			else{
+				string[] strSplitArr = dataRow.Split('\t');
+				m_ID = int.Parse(strSplitArr[0]);
+				m_MenPaiName = strSplitArr[1];
+				m_RoleBaseId = int.Parse(strSplitArr[2]);
+				m_SkillList.Add(int.Parse(strSplitArr[3]));
+				m_SkillList.Add(int.Parse(strSplitArr[4]));
+				m_SkillList.Add(int.Parse(strSplitArr[5]));
+				m_SkillList.Add(int.Parse(strSplitArr[6]));
+				m_SkillList.Add(int.Parse(strSplitArr[7]));
+				m_SkillList.Add(int.Parse(strSplitArr[8]));
+				m_StarSoulSkillId = int.Parse(strSplitArr[9]);
+				m_DefaultModel = int.Parse(strSplitArr[10]);
+				m_FemaleModel = int.Parse(strSplitArr[11]);
+				m_DefaultWeapon = int.Parse(strSplitArr[12]);
+				m_HghtAdjstNmbrd = float.Parse(strSplitArr[13]);
+				mIsInit = true;
+			}
+		}
+		public  int GetId()
+		{
+			return ID;
+		}
+		void Init()
+		{
+			string[] strSplitArr = dataRow.Split('\t');
+			m_MenPaiName = strSplitArr[1];
+			m_RoleBaseId = int.Parse(strSplitArr[2]);
+			m_SkillList.Add(int.Parse(strSplitArr[3]));
+			m_SkillList.Add(int.Parse(strSplitArr[4]));
+			m_SkillList.Add(int.Parse(strSplitArr[5]));
+			m_SkillList.Add(int.Parse(strSplitArr[6]));
+			m_SkillList.Add(int.Parse(strSplitArr[7]));
+			m_SkillList.Add(int.Parse(strSplitArr[8]));
+			m_StarSoulSkillId = int.Parse(strSplitArr[9]);
+			m_DefaultModel = int.Parse(strSplitArr[10]);
+			m_FemaleModel = int.Parse(strSplitArr[11]);
+			m_DefaultWeapon = int.Parse(strSplitArr[12]);
+			m_HghtAdjstNmbrd = float.Parse(strSplitArr[13]);
+			mIsInit = true;
+			dataRow = string.Empty;
+		}
+	}
+
+
+	public class Tab_OccupationBaseProvider : DataInstance<Tab_OccupationBase>
+	{
+    }
+}

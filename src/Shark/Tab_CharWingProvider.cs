@@ -1,0 +1,6 @@
+using UnityEngine;
+
+namespace Shark
+{
+    public class Tab_CharWingProvider : DataInstance<Tab_CharWing> {}
+}

@@ -1,0 +1,6 @@
+using UnityEngine;
+
+namespace Shark
+{
+    public class Tab_CharXingHunProvider : DataInstance<Tab_CharXingHun> {}
+}

@@ -1,0 +1,6 @@
+using UnityEngine;
+
+namespace Shark
+{
+    public class Tab_ChatExpressionProvider : DataInstance<Tab_ChatExpression> {}
+}

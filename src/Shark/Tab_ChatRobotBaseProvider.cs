@@ -1,0 +1,6 @@
+using UnityEngine;
+
+namespace Shark
+{
+    public class Tab_ChatRobotBaseProvider : DataInstance<Tab_ChatRobotBase> {}
+}

@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_SYHDropBoxFireWorksProvider : DataInstance<Tab_SYHDropBoxFireWorks>
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_SYHFestivalShopByStageProvider : DataInstance<Tab_SYHFestivalShopByStage>
+	{
+	}
+}

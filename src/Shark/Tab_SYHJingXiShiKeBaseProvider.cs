@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_SYHJingXiShiKeBaseProvider : DataInstance<Tab_SYHJingXiShiKeBase>
+	{
+	}
+}

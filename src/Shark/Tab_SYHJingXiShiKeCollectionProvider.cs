@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_SYHJingXiShiKeCollectionProvider : DataInstance<Tab_SYHJingXiShiKeCollection>
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_SYHLotteryGuaranteeProvider : DataInstance<Tab_SYHLotteryGuarantee>
+	{
+	}
+}

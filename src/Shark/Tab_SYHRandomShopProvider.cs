@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_SYHRandomShopProvider : DataInstance<Tab_SYHRandomShop>
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_SkillMapProvider : DataInstance<Tab_SkillMap>
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_StarWishBottleBaseProvider : DataInstance<Tab_StarWishBottleBase>
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_StarWishTreasureBaseProvider : DataInstance<Tab_StarWishTreasureBase>
+	{
+	}
+}

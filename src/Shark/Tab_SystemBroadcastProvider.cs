@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_SystemBroadcastProvider : DataInstance<Tab_SystemBroadcast>
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_SystemSendUrlProvider : DataInstance<Tab_SystemSendUrl>
+	{
+	}
+}

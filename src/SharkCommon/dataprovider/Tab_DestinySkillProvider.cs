@@ -1,0 +1,3 @@
+namespace Shark{
+public class Tab_DestinySkillProvider : DataInstance<Tab_DestinySkill>{
+}}

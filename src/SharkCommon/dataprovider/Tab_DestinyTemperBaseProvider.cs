@@ -1,0 +1,3 @@
+namespace Shark{
+public class Tab_DestinyTemperBaseProvider : DataInstance<Tab_DestinyTemperBase>{
+}}

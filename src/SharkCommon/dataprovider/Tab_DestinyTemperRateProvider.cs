@@ -1,0 +1,3 @@
+namespace Shark{
+public class Tab_DestinyTemperRateProvider : DataInstance<Tab_DestinyTemperRate>{
+}}

@@ -1,0 +1,3 @@
+namespace Shark{
+public class Tab_DiamondAttributeProvider : DataInstance<Tab_DiamondAttribute>{
+}}

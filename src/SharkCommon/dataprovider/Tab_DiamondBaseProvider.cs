@@ -1,0 +1,3 @@
+namespace Shark{
+public class Tab_DiamondBaseProvider : DataInstance<Tab_DiamondBase>{
+}}

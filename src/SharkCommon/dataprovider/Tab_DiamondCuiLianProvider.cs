@@ -1,0 +1,3 @@
+namespace Shark{
+public class Tab_DiamondCuiLianProvider : DataInstance<Tab_DiamondCuiLian>{
+}}

@@ -1,0 +1,3 @@
+namespace Shark{
+public class Tab_DiamondGongZhenAllProvider : DataInstance<Tab_DiamondGongZhenAll>{
+}}

@@ -1,0 +1,3 @@
+namespace Shark{
+public class Tab_DiamondGongZhenEnumProvider : DataInstance<Tab_DiamondGongZhenEnum>{
+}}

@@ -1,0 +1,3 @@
+namespace Shark{
+public class Tab_DiamondGongZhenProvider : DataInstance<Tab_DiamondGongZhen>{
+}}

@@ -1,0 +1,8 @@
+using DataAssistant.Common;
+
+namespace Shark
+{
+	public class Tab_BlackCardSignInRewardProvider : DataInstance<Tab_BlackCardSignInReward>
+	{
+	}
+}

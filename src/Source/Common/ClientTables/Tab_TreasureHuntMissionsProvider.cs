@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_TreasureHuntMissionsProvider : DataInstance<Tab_TreasureHuntMissions>
+    {
+	}
+}

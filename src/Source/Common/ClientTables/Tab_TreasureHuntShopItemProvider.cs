@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_TreasureHuntShopItemProvider : DataInstance<Tab_TreasureHuntShopItem>
+    {
+	}
+}

@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_TreasureShowProvider : DataInstance<Tab_TreasureShow>
+    {
+	}
+}

@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_VehicleProvider : DataInstance<Tab_Vehicle>
+    {
+	}
+}

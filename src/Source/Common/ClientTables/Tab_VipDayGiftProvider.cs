@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_VipDayGiftProvider : DataInstance<Tab_VipDayGift>
+    {
+	}
+}

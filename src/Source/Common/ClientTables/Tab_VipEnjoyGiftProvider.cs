@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_VipEnjoyGiftProvider : DataInstance<Tab_VipEnjoyGift>
+    {
+	}
+}

@@ -1,0 +1,6 @@
+namespace Shark
+{
+    public class Tab_MissionRoundBonusProvider : DataInstance<Tab_MissionRoundBonus>
+    {
+    }
+} 

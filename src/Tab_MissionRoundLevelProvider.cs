@@ -1,0 +1,6 @@
+namespace Shark
+{
+    public class Tab_MissionRoundLevelProvider : DataInstance<Tab_MissionRoundLevel>
+    {
+    }
+} 

@@ -1,0 +1,6 @@
+namespace Shark
+{
+    public class Tab_MissionSectionRewardProvider : DataInstance<Tab_MissionSectionReward>
+    {
+    }
+} 

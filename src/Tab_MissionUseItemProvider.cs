@@ -1,0 +1,6 @@
+namespace Shark
+{
+    public class Tab_MissionUseItemProvider : DataInstance<Tab_MissionUseItem>
+    {
+    }
+} 

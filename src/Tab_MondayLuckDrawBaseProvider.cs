@@ -1,0 +1,6 @@
+namespace Shark
+{
+    public class Tab_MondayLuckDrawBaseProvider : DataInstance<Tab_MondayLuckDrawBase>
+    {
+    }
+} 

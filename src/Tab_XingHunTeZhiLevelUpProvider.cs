@@ -1,0 +1,7 @@
+using Shark;
+namespace Shark
+{
+	public class Tab_XingHunTeZhiLevelUpProvider : DataInstance<Tab_XingHunTeZhiLevelUp>
+	{
+    }
+}

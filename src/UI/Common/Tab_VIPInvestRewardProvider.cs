@@ -1,0 +1,6 @@
+namespace Shark
+{
+    public class Tab_VIPInvestRewardProvider : DataInstance<Tab_VIPInvestReward>
+    {
+    }
+}

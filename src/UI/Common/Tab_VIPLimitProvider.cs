@@ -1,0 +1,6 @@
+namespace Shark
+{
+    public class Tab_VIPLimitProvider : DataInstance<Tab_VIPLimit>
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Shark
+{
+    public class Tab_VIPPowerProvider : DataInstance<Tab_VIPPower>
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Shark
+{
+    public class Tab_VipHaoLiProvider : DataInstance<Tab_VipHaoLi>
+    {
+    }
+}

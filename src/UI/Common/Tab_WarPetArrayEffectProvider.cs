@@ -1,0 +1,6 @@
+namespace Shark
+{
+    public class Tab_WarPetArrayEffectProvider : DataInstance<Tab_WarPetArrayEffect>
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Shark
+{
+    public class Tab_WarPetArrayTechniqueLevelUpProvider : DataInstance<Tab_WarPetArrayTechniqueLevelUp>
+    {
+    }
+}

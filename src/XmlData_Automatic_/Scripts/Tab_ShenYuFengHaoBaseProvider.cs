@@ -1,0 +1,6 @@
+namespace Shark
+{
+    public class Tab_ShenYuFengHaoBaseProvider : DataInstance<Tab_ShenYuFengHaoBase>
+    {
+    }
+}

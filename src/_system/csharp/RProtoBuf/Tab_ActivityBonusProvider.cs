@@ -1,0 +1,8 @@
+using UnityEngine;
+
+namespace Shark
+{
+	public class Tab_ActivityBonusProvider:DataInstance<Tab_ActivityBonus> 
+	{
+	}
+}

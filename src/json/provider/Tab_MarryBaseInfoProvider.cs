@@ -1,0 +1,6 @@
+namespace Shark
+{
+    public class Tab_MarryBaseInfoProvider : DataInstance<Tab_MarryBaseInfo>
+    {
+    }
+}

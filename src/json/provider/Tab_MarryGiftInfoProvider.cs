@@ -1,0 +1,6 @@
+namespace Shark
+{
+    public class Tab_MarryGiftInfoProvider : DataInstance<Tab_MarryGiftInfo>
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Shark
+{
+    public class Tab_MarrySceneInfoProvider : DataInstance<Tab_MarrySceneInfo>
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Shark
+{
+    public class Tab_MarryShopItemProvider : DataInstance<Tab_MarryShopItem>
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Shark
+{
+    public class Tab_MarryShowItemProvider : DataInstance<Tab_MarryShowItem>
+    {
+    }
+}

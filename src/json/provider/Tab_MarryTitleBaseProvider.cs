@@ -1,0 +1,6 @@
+namespace Shark
+{
+    public class Tab_MarryTitleBaseProvider : DataInstance<Tab_MarryTitleBase>
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Shark
+{
+    public class Tab_MarryWuNvBaseProvider : DataInstance<Tab_MarryWuNvBase>
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Shark
+{
+    public class Tab_MarryXinWuBaseProvider : DataInstance<Tab_MarryXinWuBase>
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Shark
+{
+    public class Tab_MergeRankRewardProvider : DataInstance<Tab_MergeRankReward>
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_AchievementClassProvider : DataInstance<Tab_AchievementClass>
+	{
+	}
+}

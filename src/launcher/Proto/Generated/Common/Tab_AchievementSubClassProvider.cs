@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_AchievementSubClassProvider : DataInstance<Tab_AchievementSubClass>
+	{
+	}
+}

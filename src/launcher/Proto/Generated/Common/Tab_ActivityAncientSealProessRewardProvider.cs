@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_ActivityAncientSealProessRewardProvider : DataInstance<Tab_ActivityAncientSealProessReward>
+	{
+	}
+}
