@@ -5,7 +5,7 @@ namespace Shark
 {
     public partial class DataProvider
     {
-        IEnumerator LoadCommonData()
+        IEnumerator LoadOnlyPublicData()
         {
             LoadData<Tab_AchievementClass>(DataInstance<Tab_AchievementClass>.Instance, "Public/AchievementClass.txt");
             LoadData<Tab_AchievementSubClass>(DataInstance<Tab_AchievementSubClass>.Instance, "Public/AchievementSubClass.txt");

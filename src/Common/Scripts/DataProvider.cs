@@ -7,7 +7,7 @@ namespace Shark
 {
     public partial class DataProvider
     {
-        IEnumerator IEnumerator_LoadNormal()
+        IEnumerator LoadOnlyClientData()
         {
             this.LoadData<Tab_AchievementJump>(DataInstance<Tab_AchievementJump>.Instance, "Client/AchievementJump.txt");
             this.LoadData<Tab_ActivityDaZhiGouShow>(DataInstance<Tab_ActivityDaZhiGouShow>.Instance, "Client/ActivityDaZhiGouShow.txt");

@@ -81,6 +81,11 @@ namespace Shark
 
             readFinishDelegate();
         }
+        private System.Collections.IEnumerator LoadPreGameTxtRes()
+        {
+            LoadPreGameTxtResFunc();
+            yield break;
+        }
         public static DataProvider Instance { get { return _Instance; } }
 
         public void Init(ReadAllTextDelegate handler, ReadFinishDelegate onFinish = null)
@@ -108,7 +113,7 @@ namespace Shark
                 return;
             readAllTextHandler = handler;
             readFinishDelegate = onFinish;
-            behav.StartCoroutine(LoadAllClientData());
+            behav.StartCoroutine(Read());
         }
 
         public void ClientTxtInit(ReadAllTextDelegate handler,MonoBehaviour behav,ReadFinishDelegate onFinish)

@@ -1,0 +1,6 @@
+namespace Shark
+{
+    public delegate string ReadAllTextDelegate(string relativePath);
+    public delegate void ReadFinishDelegate();
+    public delegate void LogDelegate(string format, params object[] p);
+}

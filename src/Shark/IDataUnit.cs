@@ -1,0 +1,8 @@
+namespace Shark
+{
+    public interface IDataUnit
+    {
+        void Load(string dataRow);
+        int GetId();
+    }
+}
