@@ -188,6 +188,7 @@ namespace Shark
 					{
 						Log("LoadData ServerConfigList Error : {0}", ex.Message);
 					}
+					return;
 				}
 			}
 			container.Load(val);
