@@ -206,8 +206,11 @@ public class Tab_StarmapSection : IDataUnit
                 this.m_StarmapList.Add(int.Parse(row[65]));
                 this.m_StarmapList.Add(int.Parse(row[66]));
                 this.m_StarmapList.Add(int.Parse(row[67]));
-                this.m_MainGridType = int.Parse(row[68]);
-                this.m_MainGridName = row[69];
+                this.m_StarmapList.Add(int.Parse(row[68]));
+                this.m_StarmapList.Add(int.Parse(row[69]));
+                this.m_StarmapList.Add(int.Parse(row[70]));
+                this.m_MainGridType = int.Parse(row[71]);
+                this.m_MainGridName = row[72];
 
                 mIsInit = true;
             }
@@ -294,8 +297,11 @@ public class Tab_StarmapSection : IDataUnit
             this.m_StarmapList.Add(int.Parse(row[65]));
             this.m_StarmapList.Add(int.Parse(row[66]));
             this.m_StarmapList.Add(int.Parse(row[67]));
-            this.m_MainGridType = int.Parse(row[68]);
-            this.m_MainGridName = row[69];
+            this.m_StarmapList.Add(int.Parse(row[68]));
+            this.m_StarmapList.Add(int.Parse(row[69]));
+            this.m_StarmapList.Add(int.Parse(row[70]));
+            this.m_MainGridType = int.Parse(row[71]);
+            this.m_MainGridName = row[72];
 
             mIsInit = true;
             this.dataRow = string.Empty;
