@@ -1,5 +1,6 @@
 using UnityEngine;
 using System;
+using System.Globalization;
 using Shark;
 
 namespace Shark
@@ -93,9 +94,9 @@ namespace Shark
                 m_Name = temp [1];
                 m_SceneID = int.Parse (temp [2]);
                 m_EffectId = int.Parse (temp [3]);
-                m_PosX = float.Parse (temp [4]);
-                m_PosZ = float.Parse (temp [5]);
-                m_PosY = float.Parse (temp [6]);
+                m_PosX = float.Parse (temp [4], CultureInfo.InvariantCulture);
+                m_PosZ = float.Parse (temp [5], CultureInfo.InvariantCulture);
+                m_PosY = float.Parse (temp [6], CultureInfo.InvariantCulture);
     
                 mIsInit = true;
             }
@@ -112,9 +113,9 @@ namespace Shark
             m_Name = temp [1];
             m_SceneID = int.Parse (temp [2]);
             m_EffectId = int.Parse (temp [3]);
-            m_PosX = float.Parse (temp [4]);
-            m_PosZ = float.Parse (temp [5]);
-            m_PosY = float.Parse (temp [6]);
+            m_PosX = float.Parse (temp [4], CultureInfo.InvariantCulture);
+            m_PosZ = float.Parse (temp [5], CultureInfo.InvariantCulture);
+            m_PosY = float.Parse (temp [6], CultureInfo.InvariantCulture);
             mIsInit = true;
             dataRow = string.Empty;
         }
