@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 
 namespace Shark
 {
@@ -396,22 +397,22 @@ namespace Shark
 				this.m_Id = int.Parse(array[0]);
 				this.m_CharModelId = int.Parse(array[1]);
 				this.m_AnimaId = int.Parse(array[2]);
-				this.m_XOffSet = float.Parse(array[3]);
-				this.m_YOffSet = float.Parse(array[4]);
-				this.m_ZOffset = float.Parse(array[5]);
-				this.m_XRotation = float.Parse(array[6]);
-				this.m_YRotation = float.Parse(array[7]);
-				this.m_ZRotation = float.Parse(array[8]);
-				this.m_CameraRotationX = float.Parse(array[9]);
+				this.m_XOffSet = float.Parse(array[3], CultureInfo.InvariantCulture);
+				this.m_YOffSet = float.Parse(array[4], CultureInfo.InvariantCulture);
+				this.m_ZOffset = float.Parse(array[5], CultureInfo.InvariantCulture);
+				this.m_XRotation = float.Parse(array[6], CultureInfo.InvariantCulture);
+				this.m_YRotation = float.Parse(array[7], CultureInfo.InvariantCulture);
+				this.m_ZRotation = float.Parse(array[8], CultureInfo.InvariantCulture);
+				this.m_CameraRotationX = float.Parse(array[9], CultureInfo.InvariantCulture);
 				this.m_IsPlayer = (array[10].ToUpper().Equals("TRUE") ? 1 : 0) != 0;
 				this.m_BGPath = array[11];
-				this.m_Scale = float.Parse(array[12]);
-				this.m_sCamYRota = float.Parse(array[13]);
-				this.m_sCamXOffset = float.Parse(array[14]);
-				this.m_sCamZOffset = float.Parse(array[15]);
-				this.m_sCamSize = float.Parse(array[16]);
+				this.m_Scale = float.Parse(array[12], CultureInfo.InvariantCulture);
+				this.m_sCamYRota = float.Parse(array[13], CultureInfo.InvariantCulture);
+				this.m_sCamXOffset = float.Parse(array[14], CultureInfo.InvariantCulture);
+				this.m_sCamZOffset = float.Parse(array[15], CultureInfo.InvariantCulture);
+				this.m_sCamSize = float.Parse(array[16], CultureInfo.InvariantCulture);
 				this.m_HasShadow = (array[17].ToUpper().Equals("TRUE") ? 1 : 0) != 0;
-				this.m_CamFieldOfView = float.Parse(array[18]);
+				this.m_CamFieldOfView = float.Parse(array[18], CultureInfo.InvariantCulture);
 				this.m_RongYaoTime = (array[19].ToUpper().Equals("TRUE") ? 1 : 0) != 0;
 				this.mIsInit = true;
 			}
@@ -430,22 +431,22 @@ namespace Shark
 			});
 			this.m_CharModelId = int.Parse(array[1]);
 			this.m_AnimaId = int.Parse(array[2]);
-			this.m_XOffSet = float.Parse(array[3]);
-			this.m_YOffSet = float.Parse(array[4]);
-			this.m_ZOffset = float.Parse(array[5]);
-			this.m_XRotation = float.Parse(array[6]);
-			this.m_YRotation = float.Parse(array[7]);
-			this.m_ZRotation = float.Parse(array[8]);
-			this.m_CameraRotationX = float.Parse(array[9]);
+			this.m_XOffSet = float.Parse(array[3], CultureInfo.InvariantCulture);
+			this.m_YOffSet = float.Parse(array[4], CultureInfo.InvariantCulture);
+			this.m_ZOffset = float.Parse(array[5], CultureInfo.InvariantCulture);
+			this.m_XRotation = float.Parse(array[6], CultureInfo.InvariantCulture);
+			this.m_YRotation = float.Parse(array[7], CultureInfo.InvariantCulture);
+			this.m_ZRotation = float.Parse(array[8], CultureInfo.InvariantCulture);
+			this.m_CameraRotationX = float.Parse(array[9], CultureInfo.InvariantCulture);
 			this.m_IsPlayer = (array[10].ToUpper().Equals("TRUE") ? 1 : 0) != 0;
 			this.m_BGPath = array[11];
-			this.m_Scale = float.Parse(array[12]);
-			this.m_sCamYRota = float.Parse(array[13]);
-			this.m_sCamXOffset = float.Parse(array[14]);
-			this.m_sCamZOffset = float.Parse(array[15]);
-			this.m_sCamSize = float.Parse(array[16]);
+			this.m_Scale = float.Parse(array[12], CultureInfo.InvariantCulture);
+			this.m_sCamYRota = float.Parse(array[13], CultureInfo.InvariantCulture);
+			this.m_sCamXOffset = float.Parse(array[14], CultureInfo.InvariantCulture);
+			this.m_sCamZOffset = float.Parse(array[15], CultureInfo.InvariantCulture);
+			this.m_sCamSize = float.Parse(array[16], CultureInfo.InvariantCulture);
 			this.m_HasShadow = (array[17].ToUpper().Equals("TRUE") ? 1 : 0) != 0;
-			this.m_CamFieldOfView = float.Parse(array[18]);
+			this.m_CamFieldOfView = float.Parse(array[18], CultureInfo.InvariantCulture);
 			this.m_RongYaoTime = (array[19].ToUpper().Equals("TRUE") ? 1 : 0) != 0;
 			this.mIsInit = true;
 			this.dataRow = string.Empty;
