@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 
 namespace Shark
 {
@@ -418,9 +419,9 @@ namespace Shark
 				this.m_Time = int.Parse(array[6]);
 				this.m_VIPId = int.Parse(array[7]);
 				this.m_LowCost = int.Parse(array[8]);
-				this.m_LowRatio = float.Parse(array[9]);
+				this.m_LowRatio = float.Parse(array[9], CultureInfo.InvariantCulture);
 				this.m_HighCost = int.Parse(array[10]);
-				this.m_HighRatio = float.Parse(array[11]);
+				this.m_HighRatio = float.Parse(array[11], CultureInfo.InvariantCulture);
 				this.m_MDId = int.Parse(array[12]);
 				this.m_VipMDId = int.Parse(array[13]);
 				this.m_FindType = int.Parse(array[14]);
@@ -457,9 +458,9 @@ namespace Shark
 			this.m_Time = int.Parse(array[6]);
 			this.m_VIPId = int.Parse(array[7]);
 			this.m_LowCost = int.Parse(array[8]);
-			this.m_LowRatio = float.Parse(array[9]);
+			this.m_LowRatio = float.Parse(array[9], CultureInfo.InvariantCulture);
 			this.m_HighCost = int.Parse(array[10]);
-			this.m_HighRatio = float.Parse(array[11]);
+			this.m_HighRatio = float.Parse(array[11], CultureInfo.InvariantCulture);
 			this.m_MDId = int.Parse(array[12]);
 			this.m_VipMDId = int.Parse(array[13]);
 			this.m_FindType = int.Parse(array[14]);
