@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 
 namespace Shark
 {
@@ -567,9 +568,9 @@ namespace Shark
 				m_LevelLimit = int.Parse(strArr[16]);
 				m_AttributeLessId = int.Parse(strArr[17]);
 				m_SceneGroupPointId = int.Parse(strArr[18]);
-				m_Scale = float.Parse(strArr[19]);
-				m_RotateY = float.Parse(strArr[20]);
-				m_OffsetY = float.Parse(strArr[21]);
+				m_Scale = float.Parse(strArr[19], CultureInfo.InvariantCulture);
+				m_RotateY = float.Parse(strArr[20], CultureInfo.InvariantCulture);
+				m_OffsetY = float.Parse(strArr[21], CultureInfo.InvariantCulture);
 				m_SystemBroadCastId = int.Parse(strArr[22]);
 				m_LevelAddPassiveSkillList.Add(int.Parse(strArr[23]));
 				m_LevelConditionList.Add(int.Parse(strArr[24]));
@@ -614,9 +615,9 @@ namespace Shark
 			m_LevelLimit = int.Parse(strArr[16]);
 			m_AttributeLessId = int.Parse(strArr[17]);
 			m_SceneGroupPointId = int.Parse(strArr[18]);
-			m_Scale = float.Parse(strArr[19]);
-			m_RotateY = float.Parse(strArr[20]);
-			m_OffsetY = float.Parse(strArr[21]);
+			m_Scale = float.Parse(strArr[19], CultureInfo.InvariantCulture);
+			m_RotateY = float.Parse(strArr[20], CultureInfo.InvariantCulture);
+			m_OffsetY = float.Parse(strArr[21], CultureInfo.InvariantCulture);
 			m_SystemBroadCastId = int.Parse(strArr[22]);
 			m_LevelAddPassiveSkillList.Add(int.Parse(strArr[23]));
 			m_LevelConditionList.Add(int.Parse(strArr[24]));
