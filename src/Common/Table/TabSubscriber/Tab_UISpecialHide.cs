@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 
 namespace Shark
 {
@@ -83,7 +84,7 @@ namespace Shark
 				
 				m_HideTime = int.Parse(line[1]);
 
-				m_ShowStartTime = float.Parse(line[2]);
+				m_ShowStartTime = float.Parse(line[2], CultureInfo.InvariantCulture);
 
 				m_ShowTime = int.Parse(line[3]);
 
@@ -102,7 +103,7 @@ namespace Shark
 			
 			m_HideTime = int.Parse(line[1]);
 
-			m_ShowStartTime = float.Parse(line[2]);
+			m_ShowStartTime = float.Parse(line[2], CultureInfo.InvariantCulture);
 
 			m_ShowTime = int.Parse(line[3]);
 
