@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 
 namespace Shark
 {
@@ -149,11 +150,11 @@ namespace Shark
                 string[] values = dataRow.Split('\t');
                 m_Id = int.Parse(values[0]);
                 m_ShakeCount = int.Parse(values[1]);
-                m_ShakeInterval = float.Parse(values[2]);
-                m_ShakePower = float.Parse(values[3]);
+                m_ShakeInterval = float.Parse(values[2], CultureInfo.InvariantCulture);
+                m_ShakePower = float.Parse(values[3], CultureInfo.InvariantCulture);
                 m_ShakeMode = int.Parse(values[4]);
-                m_ReduceFactor = float.Parse(values[5]);
-                m_Delay = float.Parse(values[6]);
+                m_ReduceFactor = float.Parse(values[5], CultureInfo.InvariantCulture);
+                m_Delay = float.Parse(values[6], CultureInfo.InvariantCulture);
                 m_HpShakeRate = int.Parse(values[7]);
                 mIsInit = true;
             }
@@ -167,11 +168,11 @@ namespace Shark
         {
             string[] values = dataRow.Split('\t');
             m_ShakeCount = int.Parse(values[1]);
-            m_ShakeInterval = float.Parse(values[2]);
-            m_ShakePower = float.Parse(values[3]);
+            m_ShakeInterval = float.Parse(values[2], CultureInfo.InvariantCulture);
+            m_ShakePower = float.Parse(values[3], CultureInfo.InvariantCulture);
             m_ShakeMode = int.Parse(values[4]);
-            m_ReduceFactor = float.Parse(values[5]);
-            m_Delay = float.Parse(values[6]);
+            m_ReduceFactor = float.Parse(values[5], CultureInfo.InvariantCulture);
+            m_Delay = float.Parse(values[6], CultureInfo.InvariantCulture);
             m_HpShakeRate = int.Parse(values[7]);
             mIsInit = true;
             dataRow = string.Empty;
