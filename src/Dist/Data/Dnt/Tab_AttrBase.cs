@@ -932,7 +932,7 @@ namespace Shark
 			m_PMDefense = int.Parse(paramList[6]);
 			m_Hit = int.Parse(paramList[7]);
 			m_Dodge = int.Parse(paramList[8]);
-			m_MoveSpeed = float.Parse(paramList[9]);
+			m_MoveSpeed = float.Parse(paramList[9], System.Globalization.CultureInfo.InvariantCulture);
 			m_XuanMingAttack = int.Parse(paramList[10]);
 			m_XuanMingDefence = int.Parse(paramList[11]);
 			m_ChunYangAttack = int.Parse(paramList[12]);
@@ -1011,7 +1011,7 @@ namespace Shark
 			m_PMDefense = int.Parse(paramList[6]);
 			m_Hit = int.Parse(paramList[7]);
 			m_Dodge = int.Parse(paramList[8]);
-			m_MoveSpeed = float.Parse(paramList[9]);
+			m_MoveSpeed = float.Parse(paramList[9], System.Globalization.CultureInfo.InvariantCulture);
 			m_XuanMingAttack = int.Parse(paramList[10]);
 			m_XuanMingDefence = int.Parse(paramList[11]);
 			m_ChunYangAttack = int.Parse(paramList[12]);
