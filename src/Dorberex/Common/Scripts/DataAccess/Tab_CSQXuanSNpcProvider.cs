@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 
 namespace Shark
 {
@@ -122,10 +123,10 @@ namespace Shark
 			m_Name = datas[1];
 			m_SceneID = int.Parse(datas[2]);
 			m_DataID = int.Parse(datas[3]);
-			m_PosX = float.Parse(datas[4]);
-			m_PosY = float.Parse(datas[5]);
-			m_PosZ = float.Parse(datas[6]);
-			m_FaceDirection = float.Parse(datas[7]);
+			m_PosX = float.Parse(datas[4], CultureInfo.InvariantCulture);
+			m_PosY = float.Parse(datas[5], CultureInfo.InvariantCulture);
+			m_PosZ = float.Parse(datas[6], CultureInfo.InvariantCulture);
+			m_FaceDirection = float.Parse(datas[7], CultureInfo.InvariantCulture);
 			m_GroupID = int.Parse(datas[8]);
 			mIsInit = true;
         }
@@ -139,10 +140,10 @@ namespace Shark
 			m_Name = datas[1];
 			m_SceneID = int.Parse(datas[2]);
 			m_DataID = int.Parse(datas[3]);
-			m_PosX = float.Parse(datas[4]);
-			m_PosY = float.Parse(datas[5]);
-			m_PosZ = float.Parse(datas[6]);
-			m_FaceDirection = float.Parse(datas[7]);
+			m_PosX = float.Parse(datas[4], CultureInfo.InvariantCulture);
+			m_PosY = float.Parse(datas[5], CultureInfo.InvariantCulture);
+			m_PosZ = float.Parse(datas[6], CultureInfo.InvariantCulture);
+			m_FaceDirection = float.Parse(datas[7], CultureInfo.InvariantCulture);
 			m_GroupID = int.Parse(datas[8]);
 			mIsInit = true;
             dataRow = string.Empty;
