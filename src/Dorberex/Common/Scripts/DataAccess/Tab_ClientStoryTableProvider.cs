@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 
 namespace Shark
 {
@@ -174,15 +175,15 @@ namespace Shark
             }
              string[] datas = dataRow.Split('\t');
 			m_Id = int.Parse(datas[0]);
-			m_TargetPosX = float.Parse(datas[1]);
-			m_TargetPosY = float.Parse(datas[2]);
-			m_TargetPosZ = float.Parse(datas[3]);
-			m_TargetPosRadius = float.Parse(datas[4]);
+			m_TargetPosX = float.Parse(datas[1], CultureInfo.InvariantCulture);
+			m_TargetPosY = float.Parse(datas[2], CultureInfo.InvariantCulture);
+			m_TargetPosZ = float.Parse(datas[3], CultureInfo.InvariantCulture);
+			m_TargetPosRadius = float.Parse(datas[4], CultureInfo.InvariantCulture);
 			m_SpeakerID = int.Parse(datas[5]);
 			m_AnimationID = int.Parse(datas[6]);
 			m_SpriteName = datas[7];
 			m_Story = datas[8];
-			m_NextPageTime = float.Parse(datas[9]);
+			m_NextPageTime = float.Parse(datas[9], CultureInfo.InvariantCulture);
 			m_SoundID = int.Parse(datas[10]);
 			m_NextId = int.Parse(datas[11]);
 			m_RoleName = datas[12];
@@ -196,15 +197,15 @@ namespace Shark
         private void Init()
         {
             string[] datas = dataRow.Split('\t');
-			m_TargetPosX = float.Parse(datas[1]);
-			m_TargetPosY = float.Parse(datas[2]);
-			m_TargetPosZ = float.Parse(datas[3]);
-			m_TargetPosRadius = float.Parse(datas[4]);
+			m_TargetPosX = float.Parse(datas[1], CultureInfo.InvariantCulture);
+			m_TargetPosY = float.Parse(datas[2], CultureInfo.InvariantCulture);
+			m_TargetPosZ = float.Parse(datas[3], CultureInfo.InvariantCulture);
+			m_TargetPosRadius = float.Parse(datas[4], CultureInfo.InvariantCulture);
 			m_SpeakerID = int.Parse(datas[5]);
 			m_AnimationID = int.Parse(datas[6]);
 			m_SpriteName = datas[7];
 			m_Story = datas[8];
-			m_NextPageTime = float.Parse(datas[9]);
+			m_NextPageTime = float.Parse(datas[9], CultureInfo.InvariantCulture);
 			m_SoundID = int.Parse(datas[10]);
 			m_NextId = int.Parse(datas[11]);
 			m_RoleName = datas[12];
