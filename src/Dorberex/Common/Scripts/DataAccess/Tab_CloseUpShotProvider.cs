@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 
 namespace Shark
 {
@@ -143,14 +144,14 @@ namespace Shark
 			m_Id = int.Parse(datas[0]);
 			m_AnimationID = int.Parse(datas[1]);
 			m_Time = int.Parse(datas[2]);
-			m_PosX = float.Parse(datas[3]);
-			m_PosY = float.Parse(datas[4]);
-			m_PosZ = float.Parse(datas[5]);
-			m_RotX = float.Parse(datas[6]);
-			m_RotY = float.Parse(datas[7]);
-			m_RotZ = float.Parse(datas[8]);
-			m_Distance = float.Parse(datas[9]);
-			m_FOV = float.Parse(datas[10]);
+			m_PosX = float.Parse(datas[3], CultureInfo.InvariantCulture);
+			m_PosY = float.Parse(datas[4], CultureInfo.InvariantCulture);
+			m_PosZ = float.Parse(datas[5], CultureInfo.InvariantCulture);
+			m_RotX = float.Parse(datas[6], CultureInfo.InvariantCulture);
+			m_RotY = float.Parse(datas[7], CultureInfo.InvariantCulture);
+			m_RotZ = float.Parse(datas[8], CultureInfo.InvariantCulture);
+			m_Distance = float.Parse(datas[9], CultureInfo.InvariantCulture);
+			m_FOV = float.Parse(datas[10], CultureInfo.InvariantCulture);
 			mIsInit = true;
         }
 
@@ -162,14 +163,14 @@ namespace Shark
             string[] datas = dataRow.Split('\t');
 			m_AnimationID = int.Parse(datas[1]);
 			m_Time = int.Parse(datas[2]);
-			m_PosX = float.Parse(datas[3]);
-			m_PosY = float.Parse(datas[4]);
-			m_PosZ = float.Parse(datas[5]);
-			m_RotX = float.Parse(datas[6]);
-			m_RotY = float.Parse(datas[7]);
-			m_RotZ = float.Parse(datas[8]);
-			m_Distance = float.Parse(datas[9]);
-			m_FOV = float.Parse(datas[10]);
+			m_PosX = float.Parse(datas[3], CultureInfo.InvariantCulture);
+			m_PosY = float.Parse(datas[4], CultureInfo.InvariantCulture);
+			m_PosZ = float.Parse(datas[5], CultureInfo.InvariantCulture);
+			m_RotX = float.Parse(datas[6], CultureInfo.InvariantCulture);
+			m_RotY = float.Parse(datas[7], CultureInfo.InvariantCulture);
+			m_RotZ = float.Parse(datas[8], CultureInfo.InvariantCulture);
+			m_Distance = float.Parse(datas[9], CultureInfo.InvariantCulture);
+			m_FOV = float.Parse(datas[10], CultureInfo.InvariantCulture);
 			mIsInit = true;
             dataRow = string.Empty;
         }
