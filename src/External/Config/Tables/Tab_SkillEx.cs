@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 // 特技升级Buff表
 namespace Shark
 {
@@ -615,7 +616,7 @@ namespace Shark
                 m_LogicParamList.Add(Int32.Parse(item[22]));
                 m_LogicParamList.Add(Int32.Parse(item[23]));
                 m_LogicParamList.Add(Int32.Parse(item[24]));
-                m_Radius = float.Parse(item[25]);
+                m_Radius = float.Parse(item[25], CultureInfo.InvariantCulture);
                 m_CDTimeId = Int32.Parse(item[26]);
                 m_SkillDelayTime = Int32.Parse(item[27]);
                 m_SkillContinueTime = Int32.Parse(item[28]);
@@ -686,7 +687,7 @@ namespace Shark
             m_LogicParamList.Add(Int32.Parse(item[22]));
             m_LogicParamList.Add(Int32.Parse(item[23]));
             m_LogicParamList.Add(Int32.Parse(item[24]));
-            m_Radius = float.Parse(item[25]);
+            m_Radius = float.Parse(item[25], CultureInfo.InvariantCulture);
             m_CDTimeId = Int32.Parse(item[26]);
             m_SkillDelayTime = Int32.Parse(item[27]);
             m_SkillContinueTime = Int32.Parse(item[28]);
