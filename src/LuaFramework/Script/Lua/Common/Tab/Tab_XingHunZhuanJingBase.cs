@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Globalization;
 
 namespace Shark 
 {
@@ -228,10 +229,10 @@ namespace Shark
 		 		 m_StrDescIdList.Add(int.Parse(proto[18]));
 		 		 m_StrDescIdList.Add(int.Parse(proto[19]));
 		 		 m_StrDescIdList.Add(int.Parse(proto[20]));
-				 m_DescParamList.Add(float.Parse(proto[21]));
-		 		 m_DescParamList.Add(float.Parse(proto[22]));
-		 		 m_DescParamList.Add(float.Parse(proto[23]));
-		 		 m_DescParamList.Add(float.Parse(proto[24]));
+				 m_DescParamList.Add(float.Parse(proto[21], CultureInfo.InvariantCulture));
+		 		 m_DescParamList.Add(float.Parse(proto[22], CultureInfo.InvariantCulture));
+		 		 m_DescParamList.Add(float.Parse(proto[23], CultureInfo.InvariantCulture));
+		 		 m_DescParamList.Add(float.Parse(proto[24], CultureInfo.InvariantCulture));
 		        mIsInit = true;
 		    }
 		}
@@ -264,10 +265,10 @@ namespace Shark
 		 		 m_StrDescIdList.Add(int.Parse(proto[18]));
 		 		 m_StrDescIdList.Add(int.Parse(proto[19]));
 		 		 m_StrDescIdList.Add(int.Parse(proto[20]));
-				 m_DescParamList.Add(float.Parse(proto[21]));
-		 		 m_DescParamList.Add(float.Parse(proto[22]));
-		 		 m_DescParamList.Add(float.Parse(proto[23]));
-		 		 m_DescParamList.Add(float.Parse(proto[24]));
+				 m_DescParamList.Add(float.Parse(proto[21], CultureInfo.InvariantCulture));
+		 		 m_DescParamList.Add(float.Parse(proto[22], CultureInfo.InvariantCulture));
+		 		 m_DescParamList.Add(float.Parse(proto[23], CultureInfo.InvariantCulture));
+		 		 m_DescParamList.Add(float.Parse(proto[24], CultureInfo.InvariantCulture));
 		    mIsInit = true;
 		    dataRow = string.Empty;
 		}
