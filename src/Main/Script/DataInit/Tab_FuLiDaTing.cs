@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Globalization;
 
 namespace Shark {
     public class Tab_FuLiDaTing : IDataUnit {
@@ -302,7 +303,7 @@ namespace Shark {
                 this.CanUseAddExpRate = vals[7].ToUpper().Equals("TRUE");
                 this.MoneyType = int.Parse(vals[8]);
                 this.MoneyCost = int.Parse(vals[9]);
-                this.YBAddExpRate = float.Parse(vals[10]);
+                this.YBAddExpRate = float.Parse(vals[10], CultureInfo.InvariantCulture);
                 m_YBItemIdList.Add(int.Parse(vals[11]));
                 m_YBItemCountList.Add(int.Parse(vals[12]));
                 m_YBItemIdList.Add(int.Parse(vals[13]));
@@ -352,7 +353,7 @@ namespace Shark {
             this.CanUseAddExpRate = vals[7].ToUpper().Equals("TRUE");
             this.MoneyType = int.Parse(vals[8]);
             this.MoneyCost = int.Parse(vals[9]);
-            this.YBAddExpRate = float.Parse(vals[10]);
+            this.YBAddExpRate = float.Parse(vals[10], CultureInfo.InvariantCulture);
             m_YBItemIdList.Add(int.Parse(vals[11]));
             m_YBItemCountList.Add(int.Parse(vals[12]));
             m_YBItemIdList.Add(int.Parse(vals[13]));
