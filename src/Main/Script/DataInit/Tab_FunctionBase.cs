@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Globalization;
 
 namespace Shark {
     public class Tab_FunctionBase : IDataUnit {
@@ -288,7 +289,7 @@ namespace Shark {
                 this.UIName = vals[18];
                 this.MovePath = vals[19];
                 this.IsSunFunc = vals[20].ToUpper().Equals("TRUE");
-                this.DelayTime = float.Parse(vals[21]);
+                this.DelayTime = float.Parse(vals[21], CultureInfo.InvariantCulture);
                 this.IsWorldEnabled = vals[22].ToUpper().Equals("TRUE");
                 this.MailId = int.Parse(vals[23]);
                 this.IsShowNewIcon = vals[24].ToUpper().Equals("TRUE");
@@ -327,7 +328,7 @@ namespace Shark {
             this.UIName = vals[18];
             this.MovePath = vals[19];
             this.IsSunFunc = vals[20].ToUpper().Equals("TRUE");
-            this.DelayTime = float.Parse(vals[21]);
+            this.DelayTime = float.Parse(vals[21], CultureInfo.InvariantCulture);
             this.IsWorldEnabled = vals[22].ToUpper().Equals("TRUE");
             this.MailId = int.Parse(vals[23]);
             this.IsShowNewIcon = vals[24].ToUpper().Equals("TRUE");
