@@ -245,18 +245,18 @@ public class Tab_KneadFaceFakeObjMovePos : IDataUnit
         {
             string[] items = dataRow.Split('\t');
             m_Id = int.Parse(items[0]);
-            m_NearPosX = float.Parse(items[1]);
-            m_NearPosY = float.Parse(items[2]);
-            m_NearPosZ = float.Parse(items[3]);
-            m_NearRotateX = float.Parse(items[4]);
-            m_NearRotateY = float.Parse(items[5]);
-            m_NearRotateZ = float.Parse(items[6]);
-            m_FarPosX = float.Parse(items[7]);
-            m_FarPosY = float.Parse(items[8]);
-            m_FarPosZ = float.Parse(items[9]);
-            m_FarRotateX = float.Parse(items[10]);
-            m_FarRotateY = float.Parse(items[11]);
-            m_FarRotateZ = float.Parse(items[12]);
+            m_NearPosX = float.Parse(items[1], System.Globalization.CultureInfo.InvariantCulture);
+            m_NearPosY = float.Parse(items[2], System.Globalization.CultureInfo.InvariantCulture);
+            m_NearPosZ = float.Parse(items[3], System.Globalization.CultureInfo.InvariantCulture);
+            m_NearRotateX = float.Parse(items[4], System.Globalization.CultureInfo.InvariantCulture);
+            m_NearRotateY = float.Parse(items[5], System.Globalization.CultureInfo.InvariantCulture);
+            m_NearRotateZ = float.Parse(items[6], System.Globalization.CultureInfo.InvariantCulture);
+            m_FarPosX = float.Parse(items[7], System.Globalization.CultureInfo.InvariantCulture);
+            m_FarPosY = float.Parse(items[8], System.Globalization.CultureInfo.InvariantCulture);
+            m_FarPosZ = float.Parse(items[9], System.Globalization.CultureInfo.InvariantCulture);
+            m_FarRotateX = float.Parse(items[10], System.Globalization.CultureInfo.InvariantCulture);
+            m_FarRotateY = float.Parse(items[11], System.Globalization.CultureInfo.InvariantCulture);
+            m_FarRotateZ = float.Parse(items[12], System.Globalization.CultureInfo.InvariantCulture);
             mIsInit = true;
         }
 	}
@@ -271,18 +271,18 @@ public class Tab_KneadFaceFakeObjMovePos : IDataUnit
     private void Init()
     {
         string[] items = dataRow.Split('\t');
-        m_NearPosX = float.Parse(items[1]);
-        m_NearPosY = float.Parse(items[2]);
-        m_NearPosZ = float.Parse(items[3]);
-        m_NearRotateX = float.Parse(items[4]);
-        m_NearRotateY = float.Parse(items[5]);
-        m_NearRotateZ = float.Parse(items[6]);
-        m_FarPosX = float.Parse(items[7]);
-        m_FarPosY = float.Parse(items[8]);
-        m_FarPosZ = float.Parse(items[9]);
-        m_FarRotateX = float.Parse(items[10]);
-        m_FarRotateY = float.Parse(items[11]);
-        m_FarRotateZ = float.Parse(items[12]);
+        m_NearPosX = float.Parse(items[1], System.Globalization.CultureInfo.InvariantCulture);
+        m_NearPosY = float.Parse(items[2], System.Globalization.CultureInfo.InvariantCulture);
+        m_NearPosZ = float.Parse(items[3], System.Globalization.CultureInfo.InvariantCulture);
+        m_NearRotateX = float.Parse(items[4], System.Globalization.CultureInfo.InvariantCulture);
+        m_NearRotateY = float.Parse(items[5], System.Globalization.CultureInfo.InvariantCulture);
+        m_NearRotateZ = float.Parse(items[6], System.Globalization.CultureInfo.InvariantCulture);
+        m_FarPosX = float.Parse(items[7], System.Globalization.CultureInfo.InvariantCulture);
+        m_FarPosY = float.Parse(items[8], System.Globalization.CultureInfo.InvariantCulture);
+        m_FarPosZ = float.Parse(items[9], System.Globalization.CultureInfo.InvariantCulture);
+        m_FarRotateX = float.Parse(items[10], System.Globalization.CultureInfo.InvariantCulture);
+        m_FarRotateY = float.Parse(items[11], System.Globalization.CultureInfo.InvariantCulture);
+        m_FarRotateZ = float.Parse(items[12], System.Globalization.CultureInfo.InvariantCulture);
         mIsInit = true;
         dataRow = string.Empty;
     }
