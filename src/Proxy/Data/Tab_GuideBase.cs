@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Globalization;
 
 namespace Shark
 {
@@ -486,7 +487,7 @@ namespace Shark
 				m_Id = int.Parse(columns[0]);
 				m_NextID = int.Parse(columns[1]);
 				m_UIName = columns[2];
-				m_BgAlpha = float.Parse(columns[3]);
+				m_BgAlpha = float.Parse(columns[3], CultureInfo.InvariantCulture);
 				m_IsShowArrow = int.Parse(columns[4]);
 				m_ArrowPosX = int.Parse(columns[5]);
 				m_ArrowPosY = int.Parse(columns[6]);
@@ -520,7 +521,7 @@ namespace Shark
 				m_ShowMask =  (columns[34].ToUpper().Equals("TRUE"))?true:false;
 				m_MaskPlayTween =  (columns[35].ToUpper().Equals("TRUE"))?true:false;
 				m_MaskMaxScale = int.Parse(columns[36]);
-				m_MaskChangeTime = float.Parse(columns[37]);
+				m_MaskChangeTime = float.Parse(columns[37], CultureInfo.InvariantCulture);
 				mIsInit = true;
 			}
 		}
@@ -535,7 +536,7 @@ namespace Shark
 			string[] columns = dataRow.Split('\t');
 			m_NextID = int.Parse(columns[1]);
 			m_UIName = columns[2];
-			m_BgAlpha = float.Parse(columns[3]);
+			m_BgAlpha = float.Parse(columns[3], CultureInfo.InvariantCulture);
 			m_IsShowArrow = int.Parse(columns[4]);
 			m_ArrowPosX = int.Parse(columns[5]);
 			m_ArrowPosY = int.Parse(columns[6]);
@@ -569,7 +570,7 @@ namespace Shark
 			m_ShowMask =  (columns[34].ToUpper().Equals("TRUE"))?true:false;
 			m_MaskPlayTween =  (columns[35].ToUpper().Equals("TRUE"))?true:false;
 			m_MaskMaxScale = int.Parse(columns[36]);
-			m_MaskChangeTime = float.Parse(columns[37]);
+			m_MaskChangeTime = float.Parse(columns[37], CultureInfo.InvariantCulture);
 			mIsInit = true;
 			dataRow = string.Empty;
 		}
