@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 
 namespace Shark
 {
@@ -114,7 +115,7 @@ namespace Shark
 				string[] t = dataRow.Split('\t');
 				m_Id = int.Parse(t[0]); 
 				m_IsCanSkip = (t[1].ToUpper().Equals("TRUE") ? 1 : 0) != 0;
-				m_Delay = float.Parse(t[2]); 
+				m_Delay = float.Parse(t[2], CultureInfo.InvariantCulture); 
 				m_IsReplay = (t[3].ToUpper().Equals("TRUE") ? 1 : 0) != 0;
 				m_IsOccupationDiff = (t[4].ToUpper().Equals("TRUE") ? 1 : 0) != 0;
 				m_IsEndBlood = (t[5].ToUpper().Equals("TRUE") ? 1 : 0) != 0;
@@ -131,7 +132,7 @@ namespace Shark
 		{
 			string[] t = dataRow.Split('\t');
 			m_IsCanSkip = (t[1].ToUpper().Equals("TRUE") ? 1 : 0) != 0;
-			m_Delay = float.Parse(t[2]); 
+			m_Delay = float.Parse(t[2], CultureInfo.InvariantCulture); 
 			m_IsReplay = (t[3].ToUpper().Equals("TRUE") ? 1 : 0) != 0;
 			m_IsOccupationDiff = (t[4].ToUpper().Equals("TRUE") ? 1 : 0) != 0;
 			m_IsEndBlood = (t[5].ToUpper().Equals("TRUE") ? 1 : 0) != 0;
