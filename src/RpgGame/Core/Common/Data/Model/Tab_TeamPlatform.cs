@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 
 namespace Shark
 {
@@ -280,8 +281,8 @@ namespace Shark
 			m_TimeLimitID = int.Parse(dataArr[20]);
 			m_CopySceneID = int.Parse(dataArr[21]);
 			m_SceneClassID = int.Parse(dataArr[22]);
-			m_PosX = float.Parse(dataArr[23]);
-			m_PosZ = float.Parse(dataArr[24]);
+			m_PosX = float.Parse(dataArr[23], CultureInfo.InvariantCulture);
+			m_PosZ = float.Parse(dataArr[24], CultureInfo.InvariantCulture);
 			m_RolebaseID = int.Parse(dataArr[25]);
 			m_LowLevelTips = int.Parse(dataArr[26]);
 			m_IsShowAddHp = dataArr[27].ToUpper().Equals("TRUE");
