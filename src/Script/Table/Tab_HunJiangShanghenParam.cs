@@ -1,3 +1,5 @@
+using System.Globalization;
+
 namespace Shark 
 {
 public class Tab_HunJiangShanghenParam : IDataUnit
@@ -175,12 +177,12 @@ public class Tab_HunJiangShanghenParam : IDataUnit
             m_Id = int.Parse(items[0]);
             m_ShangZhenID = int.Parse(items[1]);
             m_HunJIangID = int.Parse(items[2]);
-            m_PosX = float.Parse(items[3]);
-            m_PosY = float.Parse(items[4]);
-            m_PosZ = float.Parse(items[5]);
-            m_ScaleX = float.Parse(items[6]);
-            m_ScaleY = float.Parse(items[7]);
-            m_ScaleZ = float.Parse(items[8]);
+            m_PosX = float.Parse(items[3], CultureInfo.InvariantCulture);
+            m_PosY = float.Parse(items[4], CultureInfo.InvariantCulture);
+            m_PosZ = float.Parse(items[5], CultureInfo.InvariantCulture);
+            m_ScaleX = float.Parse(items[6], CultureInfo.InvariantCulture);
+            m_ScaleY = float.Parse(items[7], CultureInfo.InvariantCulture);
+            m_ScaleZ = float.Parse(items[8], CultureInfo.InvariantCulture);
             mIsInit = true;
         }
 	}
@@ -197,12 +199,12 @@ public class Tab_HunJiangShanghenParam : IDataUnit
         string[] items = dataRow.Split('\t');
         m_ShangZhenID = int.Parse(items[1]);
         m_HunJIangID = int.Parse(items[2]);
-        m_PosX = float.Parse(items[3]);
-        m_PosY = float.Parse(items[4]);
-        m_PosZ = float.Parse(items[5]);
-        m_ScaleX = float.Parse(items[6]);
-        m_ScaleY = float.Parse(items[7]);
-        m_ScaleZ = float.Parse(items[8]);
+        m_PosX = float.Parse(items[3], CultureInfo.InvariantCulture);
+        m_PosY = float.Parse(items[4], CultureInfo.InvariantCulture);
+        m_PosZ = float.Parse(items[5], CultureInfo.InvariantCulture);
+        m_ScaleX = float.Parse(items[6], CultureInfo.InvariantCulture);
+        m_ScaleY = float.Parse(items[7], CultureInfo.InvariantCulture);
+        m_ScaleZ = float.Parse(items[8], CultureInfo.InvariantCulture);
         mIsInit = true;
         dataRow = string.Empty;
     }
