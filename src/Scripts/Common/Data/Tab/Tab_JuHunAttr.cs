@@ -1,6 +1,7 @@
 using System.Xml.XPath;
 using System.Collections.Generic;
 using System;
+using System.Globalization;
 
 namespace Shark
 {
@@ -147,19 +148,19 @@ namespace Shark
             m_AttrIDList.Add(int.Parse(dataArray[5]));
             m_AttrValueList.Add(int.Parse(dataArray[6]));
             m_AttrValueIncList.Add(int.Parse(dataArray[7]));
-            m_AttrValueIncRangeList.Add(float.Parse(dataArray[8]));
+            m_AttrValueIncRangeList.Add(float.Parse(dataArray[8], CultureInfo.InvariantCulture));
             m_AttrIDList.Add(int.Parse(dataArray[9]));
             m_AttrValueList.Add(int.Parse(dataArray[10]));
             m_AttrValueIncList.Add(int.Parse(dataArray[11]));
-            m_AttrValueIncRangeList.Add(float.Parse(dataArray[12]));
+            m_AttrValueIncRangeList.Add(float.Parse(dataArray[12], CultureInfo.InvariantCulture));
             m_AttrIDList.Add(int.Parse(dataArray[13]));
             m_AttrValueList.Add(int.Parse(dataArray[14]));
             m_AttrValueIncList.Add(int.Parse(dataArray[15]));
-            m_AttrValueIncRangeList.Add(float.Parse(dataArray[16]));
+            m_AttrValueIncRangeList.Add(float.Parse(dataArray[16], CultureInfo.InvariantCulture));
             m_AttrIDList.Add(int.Parse(dataArray[17]));
             m_AttrValueList.Add(int.Parse(dataArray[18]));
             m_AttrValueIncList.Add(int.Parse(dataArray[19]));
-            m_AttrValueIncRangeList.Add(float.Parse(dataArray[20]));
+            m_AttrValueIncRangeList.Add(float.Parse(dataArray[20], CultureInfo.InvariantCulture));
             m_IconSpriteName = dataArray[21];
             mIsInit = true;
         }
@@ -178,19 +179,19 @@ namespace Shark
             m_AttrIDList.Add(int.Parse(dataArray[5]));
             m_AttrValueList.Add(int.Parse(dataArray[6]));
             m_AttrValueIncList.Add(int.Parse(dataArray[7]));
-            m_AttrValueIncRangeList.Add(float.Parse(dataArray[8]));
+            m_AttrValueIncRangeList.Add(float.Parse(dataArray[8], CultureInfo.InvariantCulture));
             m_AttrIDList.Add(int.Parse(dataArray[9]));
             m_AttrValueList.Add(int.Parse(dataArray[10]));
             m_AttrValueIncList.Add(int.Parse(dataArray[11]));
-            m_AttrValueIncRangeList.Add(float.Parse(dataArray[12]));
+            m_AttrValueIncRangeList.Add(float.Parse(dataArray[12], CultureInfo.InvariantCulture));
             m_AttrIDList.Add(int.Parse(dataArray[13]));
             m_AttrValueList.Add(int.Parse(dataArray[14]));
             m_AttrValueIncList.Add(int.Parse(dataArray[15]));
-            m_AttrValueIncRangeList.Add(float.Parse(dataArray[16]));
+            m_AttrValueIncRangeList.Add(float.Parse(dataArray[16], CultureInfo.InvariantCulture));
             m_AttrIDList.Add(int.Parse(dataArray[17]));
             m_AttrValueList.Add(int.Parse(dataArray[18]));
             m_AttrValueIncList.Add(int.Parse(dataArray[19]));
-            m_AttrValueIncRangeList.Add(float.Parse(dataArray[20]));
+            m_AttrValueIncRangeList.Add(float.Parse(dataArray[20], CultureInfo.InvariantCulture));
             m_IconSpriteName = dataArray[21];
             mIsInit = true;
             dataRow = string.Empty;
