@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 
 namespace Shark
 {
@@ -141,11 +142,11 @@ public class Tab_LingGangSkillBase : IDataUnit
             m_TakeEffectValue = (int)int.Parse(arrayStrInfo[13]);
             m_TakeEffectValueSec = (int)int.Parse(arrayStrInfo[14]);
             m_StrDescId = (int)int.Parse(arrayStrInfo[15]);
-            m_DescParamList.Add((float)float.Parse(arrayStrInfo[16]));
-            m_DescParamList.Add((float)float.Parse(arrayStrInfo[17]));
-            m_DescParamList.Add((float)float.Parse(arrayStrInfo[18]));
-            m_DescParamList.Add((float)float.Parse(arrayStrInfo[19]));
-            m_DescParamList.Add((float)float.Parse(arrayStrInfo[20]));
+            m_DescParamList.Add((float)float.Parse(arrayStrInfo[16], CultureInfo.InvariantCulture));
+            m_DescParamList.Add((float)float.Parse(arrayStrInfo[17], CultureInfo.InvariantCulture));
+            m_DescParamList.Add((float)float.Parse(arrayStrInfo[18], CultureInfo.InvariantCulture));
+            m_DescParamList.Add((float)float.Parse(arrayStrInfo[19], CultureInfo.InvariantCulture));
+            m_DescParamList.Add((float)float.Parse(arrayStrInfo[20], CultureInfo.InvariantCulture));
             m_BorderType = (int)int.Parse(arrayStrInfo[21]);
             mIsInit = true;
         }
@@ -174,11 +175,11 @@ public class Tab_LingGangSkillBase : IDataUnit
             m_TakeEffectValue = (int)int.Parse(arrayStrInfo[13]);
             m_TakeEffectValueSec = (int)int.Parse(arrayStrInfo[14]);
             m_StrDescId = (int)int.Parse(arrayStrInfo[15]);
-            m_DescParamList.Add((float)float.Parse(arrayStrInfo[16]));
-            m_DescParamList.Add((float)float.Parse(arrayStrInfo[17]));
-            m_DescParamList.Add((float)float.Parse(arrayStrInfo[18]));
-            m_DescParamList.Add((float)float.Parse(arrayStrInfo[19]));
-            m_DescParamList.Add((float)float.Parse(arrayStrInfo[20]));
+            m_DescParamList.Add((float)float.Parse(arrayStrInfo[16], CultureInfo.InvariantCulture));
+            m_DescParamList.Add((float)float.Parse(arrayStrInfo[17], CultureInfo.InvariantCulture));
+            m_DescParamList.Add((float)float.Parse(arrayStrInfo[18], CultureInfo.InvariantCulture));
+            m_DescParamList.Add((float)float.Parse(arrayStrInfo[19], CultureInfo.InvariantCulture));
+            m_DescParamList.Add((float)float.Parse(arrayStrInfo[20], CultureInfo.InvariantCulture));
             m_BorderType = (int)int.Parse(arrayStrInfo[21]);
         mIsInit = true;
         dataRow = string.Empty;
