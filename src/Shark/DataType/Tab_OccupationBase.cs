@@ -117,7 +117,7 @@ namespace Shark
 				m_DefaultModel = int.Parse(strSplitArr[10]);
 				m_FemaleModel = int.Parse(strSplitArr[11]);
 				m_DefaultWeapon = int.Parse(strSplitArr[12]);
-				m_HghtAdjstNmbrd = float.Parse(strSplitArr[13]);
+				m_HghtAdjstNmbrd = float.Parse(strSplitArr[13], System.Globalization.CultureInfo.InvariantCulture);
 				mIsInit = true;
 			}
 		}
@@ -140,7 +140,7 @@ namespace Shark
 			m_DefaultModel = int.Parse(strSplitArr[10]);
 			m_FemaleModel = int.Parse(strSplitArr[11]);
 			m_DefaultWeapon = int.Parse(strSplitArr[12]);
-			m_HghtAdjstNmbrd = float.Parse(strSplitArr[13]);
+			m_HghtAdjstNmbrd = float.Parse(strSplitArr[13], System.Globalization.CultureInfo.InvariantCulture);
 			mIsInit = true;
 			dataRow = string.Empty;
 		}
