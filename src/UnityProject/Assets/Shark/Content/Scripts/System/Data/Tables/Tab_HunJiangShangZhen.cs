@@ -70,7 +70,7 @@ public void Load(string dataRow)
 		m_UnLockType = int.Parse(data[1]);	
 		m_UnLockParamList.Add(int.Parse(data[2]));	
 		m_UnLockParamList.Add(int.Parse(data[3]));	
-		m_ShangZhenAttrmultiple = float.Parse(data[4]);	
+		m_ShangZhenAttrmultiple = float.Parse(data[4], System.Globalization.CultureInfo.InvariantCulture);	
 
         mIsInit = true;
     }
@@ -87,7 +87,7 @@ public void Load(string dataRow)
 		m_UnLockType = int.Parse(data[1]);	
 		m_UnLockParamList.Add(int.Parse(data[2]));	
 		m_UnLockParamList.Add(int.Parse(data[3]));	
-		m_ShangZhenAttrmultiple = float.Parse(data[4]);	
+		m_ShangZhenAttrmultiple = float.Parse(data[4], System.Globalization.CultureInfo.InvariantCulture);	
 
 		mIsInit = true;
 		dataRow = string.Empty;
