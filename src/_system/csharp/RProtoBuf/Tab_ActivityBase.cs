@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System;
+using System.Globalization;
 
 namespace Shark
 {
@@ -514,10 +515,10 @@ namespace Shark
 				m_SearchType = int.Parse(items[42]); 
   
 				//TargetNpcPosX
-				m_TargetNpcPosX = float.Parse(items[43]); 
+				m_TargetNpcPosX = float.Parse(items[43], CultureInfo.InvariantCulture); 
   
 				//TargetNpcPosZ
-				m_TargetNpcPosZ = float.Parse(items[44]); 
+				m_TargetNpcPosZ = float.Parse(items[44], CultureInfo.InvariantCulture); 
   
 				//TargetNpcSceneID
 				m_TargetNpcSceneID = int.Parse(items[45]); 
@@ -778,10 +779,10 @@ namespace Shark
 				m_SearchType = int.Parse(items[42]); 
   
 				//TargetNpcPosX
-				m_TargetNpcPosX = float.Parse(items[43]); 
+				m_TargetNpcPosX = float.Parse(items[43], CultureInfo.InvariantCulture); 
   
 				//TargetNpcPosZ
-				m_TargetNpcPosZ = float.Parse(items[44]); 
+				m_TargetNpcPosZ = float.Parse(items[44], CultureInfo.InvariantCulture); 
   
 				//TargetNpcSceneID
 				m_TargetNpcSceneID = int.Parse(items[45]); 
