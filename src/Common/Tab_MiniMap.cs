@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Collections.Generic;
 using Shark;
 namespace Shark 
@@ -233,8 +234,8 @@ namespace Shark
 				m_Name = item[2];
 				m_Type = int.Parse(item[3]);
 				m_ShowType = int.Parse(item[4]);
-				m_PosX = float.Parse(item[5]);
-				m_PosZ = float.Parse(item[6]);
+				m_PosX = float.Parse(item[5], CultureInfo.InvariantCulture);
+				m_PosZ = float.Parse(item[6], CultureInfo.InvariantCulture);
 				m_NpcID = int.Parse(item[7]);
 				m_OpenType = int.Parse(item[8]);
 				m_OpenTimeList.Add(int.Parse(item[9]));
@@ -247,7 +248,7 @@ namespace Shark
 				m_EndTimeList.Add(int.Parse(item[16]));
 				m_OpenTimeList.Add(int.Parse(item[17]));
 				m_EndTimeList.Add(int.Parse(item[18]));
-				m_PosY = float.Parse(item[19]);
+				m_PosY = float.Parse(item[19], CultureInfo.InvariantCulture);
 				m_OfflineRewardID = int.Parse(item[20]);
 				m_MinLvl = int.Parse(item[21]);
 				m_MaxLvl = int.Parse(item[22]);
@@ -270,8 +271,8 @@ namespace Shark
 			m_Name = item[2];
 			m_Type = int.Parse(item[3]);
 			m_ShowType = int.Parse(item[4]);
-			m_PosX = float.Parse(item[5]);
-			m_PosZ = float.Parse(item[6]);
+			m_PosX = float.Parse(item[5], CultureInfo.InvariantCulture);
+			m_PosZ = float.Parse(item[6], CultureInfo.InvariantCulture);
 			m_NpcID = int.Parse(item[7]);
 			m_OpenType = int.Parse(item[8]);
 			m_OpenTimeList.Add(int.Parse(item[9]));
@@ -284,7 +285,7 @@ namespace Shark
 			m_EndTimeList.Add(int.Parse(item[16]));
 			m_OpenTimeList.Add(int.Parse(item[17]));
 			m_EndTimeList.Add(int.Parse(item[18]));
-			m_PosY = float.Parse(item[19]);
+			m_PosY = float.Parse(item[19], CultureInfo.InvariantCulture);
 			m_OfflineRewardID = int.Parse(item[20]);
 			m_MinLvl = int.Parse(item[21]);
 			m_MaxLvl = int.Parse(item[22]);

@@ -1,4 +1,5 @@
 using UnityEngine;
+using System.Globalization;
 using Shark;
 
 namespace Shark {
@@ -258,7 +259,7 @@ namespace Shark {
 					m_ReplaceItemCount = int.Parse(mArray[8]);
 					m_FontColor = mArray[9];
 					m_HighVolLimit = int.Parse(mArray[10]);
-					m_MaxSpeechDuration = float.Parse(mArray[11]);
+					m_MaxSpeechDuration = float.Parse(mArray[11], CultureInfo.InvariantCulture);
 					m_VIPLevel = int.Parse(mArray[12]);
 					m_VIPTimeLimit = int.Parse(mArray[13]);
 					m_RechargeRMBLimit = int.Parse(mArray[14]);
@@ -286,7 +287,7 @@ namespace Shark {
 			m_ReplaceItemCount = int.Parse(mArray[8]);
 			m_FontColor = mArray[9];
 			m_HighVolLimit = int.Parse(mArray[10]);
-			m_MaxSpeechDuration = float.Parse(mArray[11]);
+			m_MaxSpeechDuration = float.Parse(mArray[11], CultureInfo.InvariantCulture);
 			m_VIPLevel = int.Parse(mArray[12]);
 			m_VIPTimeLimit = int.Parse(mArray[13]);
 			m_RechargeRMBLimit = int.Parse(mArray[14]);

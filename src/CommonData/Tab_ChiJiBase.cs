@@ -1,4 +1,5 @@
 using UnityEngine;
+using System.Globalization;
 using System.Collections.Generic;
 using Shark;
 
@@ -219,8 +220,8 @@ namespace Shark {
 					m_NextQuanIdList.Add(int.Parse(mArray[7]));
 					m_GroupPointId = int.Parse(mArray[8]);
 					m_Radii = int.Parse(mArray[9]);
-					m_PosX = float.Parse(mArray[10]);
-					m_PosY = float.Parse(mArray[11]);
+					m_PosX = float.Parse(mArray[10], CultureInfo.InvariantCulture);
+					m_PosY = float.Parse(mArray[11], CultureInfo.InvariantCulture);
 					m_BuffId = int.Parse(mArray[12]);
 					m_GroupPointIdList.Add(int.Parse(mArray[13]));
 					m_GroupPointIdList.Add(int.Parse(mArray[14]));
@@ -276,8 +277,8 @@ namespace Shark {
 			m_NextQuanIdList.Add(int.Parse(mArray[7]));
 			m_GroupPointId = int.Parse(mArray[8]);
 			m_Radii = int.Parse(mArray[9]);
-			m_PosX = float.Parse(mArray[10]);
-			m_PosY = float.Parse(mArray[11]);
+			m_PosX = float.Parse(mArray[10], CultureInfo.InvariantCulture);
+			m_PosY = float.Parse(mArray[11], CultureInfo.InvariantCulture);
 			m_BuffId = int.Parse(mArray[12]);
 			m_GroupPointIdList.Add(int.Parse(mArray[13]));
 			m_GroupPointIdList.Add(int.Parse(mArray[14]));

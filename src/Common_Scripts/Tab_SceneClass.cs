@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Collections.Generic;
 
 namespace Shark
@@ -1235,12 +1236,12 @@ namespace Shark
                 this.m_ReliveType_List.Add(int.Parse(strArray[15]));
                 this.m_ReliveType_List.Add(int.Parse(strArray[16]));
                 this.m_ReliveType_List.Add(int.Parse(strArray[17]));
-                this.m_Entry_x = float.Parse(strArray[18]);
-                this.m_Entry_z = float.Parse(strArray[19]);
-                this.m_Entry_y = float.Parse(strArray[20]);
-                this.m_Entry_Rotation = float.Parse(strArray[21]);
-                this.m_Safe_x = float.Parse(strArray[22]);
-                this.m_Safe_z = float.Parse(strArray[23]);
+                this.m_Entry_x = float.Parse(strArray[18], CultureInfo.InvariantCulture);
+                this.m_Entry_z = float.Parse(strArray[19], CultureInfo.InvariantCulture);
+                this.m_Entry_y = float.Parse(strArray[20], CultureInfo.InvariantCulture);
+                this.m_Entry_Rotation = float.Parse(strArray[21], CultureInfo.InvariantCulture);
+                this.m_Safe_x = float.Parse(strArray[22], CultureInfo.InvariantCulture);
+                this.m_Safe_z = float.Parse(strArray[23], CultureInfo.InvariantCulture);
                 this.m_DeadPunishRule = int.Parse(strArray[24]);
                 this.m_CopySceneID = int.Parse(strArray[25]);
                 this.m_PlayersMaxA = int.Parse(strArray[26]);
@@ -1270,8 +1271,8 @@ namespace Shark
                 this.m_CanTeamShip = strArray[50].ToUpper().Equals("TRUE");
                 this.m_RecoverCamera = strArray[51].ToUpper().Equals("TRUE");
                 this.m_ExitTextID = int.Parse(strArray[52]);
-                this.m_ShadowRotateX = float.Parse(strArray[53]);
-                this.m_ShadowRotateY = float.Parse(strArray[54]);
+                this.m_ShadowRotateX = float.Parse(strArray[53], CultureInfo.InvariantCulture);
+                this.m_ShadowRotateY = float.Parse(strArray[54], CultureInfo.InvariantCulture);
                 this.m_LevelRange = strArray[55];
                 this.m_CanUseMedicine = strArray[56].ToUpper().Equals("TRUE");
                 this.m_FlyPathMin = int.Parse(strArray[57]);
@@ -1291,7 +1292,7 @@ namespace Shark
                 this.m_ShowGuildChiefDieTip = strArray[71].ToUpper().Equals("TRUE");
                 this.m_AutoReliveTime = int.Parse(strArray[72]);
                 this.m_CostMoneyScene = strArray[73].ToUpper().Equals("TRUE");
-                this.m_WaitMoment = float.Parse(strArray[74]);
+                this.m_WaitMoment = float.Parse(strArray[74], CultureInfo.InvariantCulture);
                 this.m_FirstLightMap = strArray[75];
                 this.m_SecondLightMap = strArray[76];
                 this.m_FogColorNoon = int.Parse(strArray[77]);
@@ -1334,12 +1335,12 @@ namespace Shark
             this.m_ReliveType_List.Add(int.Parse(strArray[15]));
             this.m_ReliveType_List.Add(int.Parse(strArray[16]));
             this.m_ReliveType_List.Add(int.Parse(strArray[17]));
-            this.m_Entry_x = float.Parse(strArray[18]);
-            this.m_Entry_z = float.Parse(strArray[19]);
-            this.m_Entry_y = float.Parse(strArray[20]);
-            this.m_Entry_Rotation = float.Parse(strArray[21]);
-            this.m_Safe_x = float.Parse(strArray[22]);
-            this.m_Safe_z = float.Parse(strArray[23]);
+            this.m_Entry_x = float.Parse(strArray[18], CultureInfo.InvariantCulture);
+            this.m_Entry_z = float.Parse(strArray[19], CultureInfo.InvariantCulture);
+            this.m_Entry_y = float.Parse(strArray[20], CultureInfo.InvariantCulture);
+            this.m_Entry_Rotation = float.Parse(strArray[21], CultureInfo.InvariantCulture);
+            this.m_Safe_x = float.Parse(strArray[22], CultureInfo.InvariantCulture);
+            this.m_Safe_z = float.Parse(strArray[23], CultureInfo.InvariantCulture);
             this.m_DeadPunishRule = int.Parse(strArray[24]);
             this.m_CopySceneID = int.Parse(strArray[25]);
             this.m_PlayersMaxA = int.Parse(strArray[26]);
@@ -1369,8 +1370,8 @@ namespace Shark
             this.m_CanTeamShip = strArray[50].ToUpper().Equals("TRUE");
             this.m_RecoverCamera = strArray[51].ToUpper().Equals("TRUE");
             this.m_ExitTextID = int.Parse(strArray[52]);
-            this.m_ShadowRotateX = float.Parse(strArray[53]);
-            this.m_ShadowRotateY = float.Parse(strArray[54]);
+            this.m_ShadowRotateX = float.Parse(strArray[53], CultureInfo.InvariantCulture);
+            this.m_ShadowRotateY = float.Parse(strArray[54], CultureInfo.InvariantCulture);
             this.m_LevelRange = strArray[55];
             this.m_CanUseMedicine = strArray[56].ToUpper().Equals("TRUE");
             this.m_FlyPathMin = int.Parse(strArray[57]);
@@ -1390,7 +1391,7 @@ namespace Shark
             this.m_ShowGuildChiefDieTip = strArray[71].ToUpper().Equals("TRUE");
             this.m_AutoReliveTime = int.Parse(strArray[72]);
             this.m_CostMoneyScene = strArray[73].ToUpper().Equals("TRUE");
-            this.m_WaitMoment = float.Parse(strArray[74]);
+            this.m_WaitMoment = float.Parse(strArray[74], CultureInfo.InvariantCulture);
             this.m_FirstLightMap = strArray[75];
             this.m_SecondLightMap = strArray[76];
             this.m_FogColorNoon = int.Parse(strArray[77]);

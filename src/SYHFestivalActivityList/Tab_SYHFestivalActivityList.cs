@@ -1,4 +1,5 @@
 using UnityEngine;
+using System.Globalization;
 using System;
 
 namespace Shark
@@ -81,8 +82,8 @@ namespace Shark
 				m_EndTime = int.Parse(dataArray[4]);
 				m_NPCID = int.Parse(dataArray[5]);
 				m_SceneID = int.Parse(dataArray[6]);
-				m_NPCX = float.Parse(dataArray[7]);
-				m_NPCZ = float.Parse(dataArray[8]);
+				m_NPCX = float.Parse(dataArray[7], CultureInfo.InvariantCulture);
+				m_NPCZ = float.Parse(dataArray[8], CultureInfo.InvariantCulture);
 
 				mIsInit = true;
 			}
@@ -101,8 +102,8 @@ namespace Shark
 			m_EndTime = int.Parse(dataArray[4]);
 			m_NPCID = int.Parse(dataArray[5]);
 			m_SceneID = int.Parse(dataArray[6]);
-			m_NPCX = float.Parse(dataArray[7]);
-			m_NPCZ = float.Parse(dataArray[8]);
+			m_NPCX = float.Parse(dataArray[7], CultureInfo.InvariantCulture);
+			m_NPCZ = float.Parse(dataArray[8], CultureInfo.InvariantCulture);
 
 			mIsInit = true;
 			dataRow = string.Empty;

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 
 namespace Shark
 {
@@ -126,11 +127,11 @@ namespace Shark
                 m_Name = s[1];
                 m_CharModelId = int.Parse(s[2]);
                 m_AttackAnimaId = int.Parse(s[3]);
-                m_Interval = float.Parse(s[4]);
+                m_Interval = float.Parse(s[4], CultureInfo.InvariantCulture);
                 m_AppearEffectId = int.Parse(s[5]);
                 m_DisappearEffectId = int.Parse(s[6]);
                 m_UIModel = int.Parse(s[7]);
-                m_PaoPaoHeight = float.Parse(s[8]);
+                m_PaoPaoHeight = float.Parse(s[8], CultureInfo.InvariantCulture);
                 mIsInit = true;
             }
         }
@@ -146,11 +147,11 @@ namespace Shark
             m_Name = s[1];
             m_CharModelId = int.Parse(s[2]);
             m_AttackAnimaId = int.Parse(s[3]);
-            m_Interval = float.Parse(s[4]);
+            m_Interval = float.Parse(s[4], CultureInfo.InvariantCulture);
             m_AppearEffectId = int.Parse(s[5]);
             m_DisappearEffectId = int.Parse(s[6]);
             m_UIModel = int.Parse(s[7]);
-            m_PaoPaoHeight = float.Parse(s[8]);
+            m_PaoPaoHeight = float.Parse(s[8], CultureInfo.InvariantCulture);
             mIsInit = true;
             this.dataRow = string.Empty;
         }

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 
 namespace Shark
 {
@@ -152,11 +153,11 @@ namespace Shark
                 m_AnimPath = s[3];
                 m_FakeObjID = int.Parse(s[4]);
                 m_Dummy = s[5];
-                m_ScaleX = float.Parse(s[6]);
-                m_ScaleY = float.Parse(s[7]);
-                m_ScaleZ = float.Parse(s[8]);
+                m_ScaleX = float.Parse(s[6], CultureInfo.InvariantCulture);
+                m_ScaleY = float.Parse(s[7], CultureInfo.InvariantCulture);
+                m_ScaleZ = float.Parse(s[8], CultureInfo.InvariantCulture);
                 m_UIModel = int.Parse(s[9]);
-                m_EffectWingScale = float.Parse(s[10]);
+                m_EffectWingScale = float.Parse(s[10], CultureInfo.InvariantCulture);
                 mIsInit = true;
             }
         }
@@ -174,11 +175,11 @@ namespace Shark
             m_AnimPath = s[3];
             m_FakeObjID = int.Parse(s[4]);
             m_Dummy = s[5];
-            m_ScaleX = float.Parse(s[6]);
-            m_ScaleY = float.Parse(s[7]);
-            m_ScaleZ = float.Parse(s[8]);
+            m_ScaleX = float.Parse(s[6], CultureInfo.InvariantCulture);
+            m_ScaleY = float.Parse(s[7], CultureInfo.InvariantCulture);
+            m_ScaleZ = float.Parse(s[8], CultureInfo.InvariantCulture);
             m_UIModel = int.Parse(s[9]);
-            m_EffectWingScale = float.Parse(s[10]);
+            m_EffectWingScale = float.Parse(s[10], CultureInfo.InvariantCulture);
             mIsInit = true;
             this.dataRow = string.Empty;
         }

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 
 namespace Shark
 {
@@ -163,13 +164,13 @@ namespace Shark
                 m_CharModelId = int.Parse(s[2]);
                 m_UIModel = int.Parse(s[3]);
                 m_AttackAnimaId = int.Parse(s[4]);
-                m_Interval = float.Parse(s[5]);
+                m_Interval = float.Parse(s[5], CultureInfo.InvariantCulture);
                 m_AppearEffectId = int.Parse(s[6]);
                 m_DisappearEffectId = int.Parse(s[7]);
-                m_ModelOffsetY = float.Parse(s[8]);
-                m_FlyOffsetY = float.Parse(s[9]);
-                m_EffectOffsetY = float.Parse(s[10]);
-                m_Scale = float.Parse(s[11]);
+                m_ModelOffsetY = float.Parse(s[8], CultureInfo.InvariantCulture);
+                m_FlyOffsetY = float.Parse(s[9], CultureInfo.InvariantCulture);
+                m_EffectOffsetY = float.Parse(s[10], CultureInfo.InvariantCulture);
+                m_Scale = float.Parse(s[11], CultureInfo.InvariantCulture);
                 mIsInit = true;
             }
         }
@@ -186,13 +187,13 @@ namespace Shark
             m_CharModelId = int.Parse(s[2]);
             m_UIModel = int.Parse(s[3]);
             m_AttackAnimaId = int.Parse(s[4]);
-            m_Interval = float.Parse(s[5]);
+            m_Interval = float.Parse(s[5], CultureInfo.InvariantCulture);
             m_AppearEffectId = int.Parse(s[6]);
             m_DisappearEffectId = int.Parse(s[7]);
-            m_ModelOffsetY = float.Parse(s[8]);
-            m_FlyOffsetY = float.Parse(s[9]);
-            m_EffectOffsetY = float.Parse(s[10]);
-            m_Scale = float.Parse(s[11]);
+            m_ModelOffsetY = float.Parse(s[8], CultureInfo.InvariantCulture);
+            m_FlyOffsetY = float.Parse(s[9], CultureInfo.InvariantCulture);
+            m_EffectOffsetY = float.Parse(s[10], CultureInfo.InvariantCulture);
+            m_Scale = float.Parse(s[11], CultureInfo.InvariantCulture);
             mIsInit = true;
             this.dataRow = string.Empty;
         }

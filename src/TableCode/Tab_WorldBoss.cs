@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Globalization;
 using System;
 namespace Shark
 {
@@ -35,9 +36,9 @@ namespace Shark
             m_ShowItemIDList.Add(int.Parse(item[16]));
             m_ShowItemIDList.Add(int.Parse(item[17]));
             m_SceneID             = int.Parse(item[18]);
-            m_PosX                = float.Parse(item[19]);
-            m_PosZ                = float.Parse(item[20]);
-            m_FaceDir             = float.Parse(item[21]);
+            m_PosX                = float.Parse(item[19], CultureInfo.InvariantCulture);
+            m_PosZ                = float.Parse(item[20], CultureInfo.InvariantCulture);
+            m_FaceDir             = float.Parse(item[21], CultureInfo.InvariantCulture);
             m_RefreshType         = int.Parse(item[22]);
             m_RefreshParam        = int.Parse(item[23]);
             m_Tired               = int.Parse(item[24]);
@@ -128,9 +129,9 @@ namespace Shark
             m_ShowItemIDList.Add(int.Parse(item[16]));
             m_ShowItemIDList.Add(int.Parse(item[17]));
             m_SceneID             = int.Parse(item[18]);
-            m_PosX                = float.Parse(item[19]);
-            m_PosZ                = float.Parse(item[20]);
-            m_FaceDir             = float.Parse(item[21]);
+            m_PosX                = float.Parse(item[19], CultureInfo.InvariantCulture);
+            m_PosZ                = float.Parse(item[20], CultureInfo.InvariantCulture);
+            m_FaceDir             = float.Parse(item[21], CultureInfo.InvariantCulture);
             m_RefreshType         = int.Parse(item[22]);
             m_RefreshParam        = int.Parse(item[23]);
             m_Tired               = int.Parse(item[24]);

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 
 using UnityEngine;
 
@@ -345,7 +346,7 @@ namespace Shark
 				m_AddSystemId = int.Parse(strArray[index++]);
 				m_AddSystemPoint = int.Parse(strArray[index++]);
 				m_StrDescId = int.Parse(strArray[index++]);
-				m_DescParamList.Add(float.Parse(strArray[index++]));m_DescParamList.Add(float.Parse(strArray[index++]));m_DescParamList.Add(float.Parse(strArray[index++]));m_DescParamList.Add(float.Parse(strArray[index++]));m_DescParamList.Add(float.Parse(strArray[index++]));
+				m_DescParamList.Add(float.Parse(strArray[index++], CultureInfo.InvariantCulture));m_DescParamList.Add(float.Parse(strArray[index++], CultureInfo.InvariantCulture));m_DescParamList.Add(float.Parse(strArray[index++], CultureInfo.InvariantCulture));m_DescParamList.Add(float.Parse(strArray[index++], CultureInfo.InvariantCulture));m_DescParamList.Add(float.Parse(strArray[index++], CultureInfo.InvariantCulture));
 				mIsInit = true;
 			}
 		}
@@ -374,7 +375,7 @@ namespace Shark
 			m_AddSystemId = int.Parse(strArray[index++]);
 			m_AddSystemPoint = int.Parse(strArray[index++]);
 			m_StrDescId = int.Parse(strArray[index++]);
-			m_DescParamList.Add(float.Parse(strArray[index++]));m_DescParamList.Add(float.Parse(strArray[index++]));m_DescParamList.Add(float.Parse(strArray[index++]));m_DescParamList.Add(float.Parse(strArray[index++]));m_DescParamList.Add(float.Parse(strArray[index++]));
+			m_DescParamList.Add(float.Parse(strArray[index++], CultureInfo.InvariantCulture));m_DescParamList.Add(float.Parse(strArray[index++], CultureInfo.InvariantCulture));m_DescParamList.Add(float.Parse(strArray[index++], CultureInfo.InvariantCulture));m_DescParamList.Add(float.Parse(strArray[index++], CultureInfo.InvariantCulture));m_DescParamList.Add(float.Parse(strArray[index++], CultureInfo.InvariantCulture));
 			mIsInit = true;
 			dataRow = string.Empty;
 		}

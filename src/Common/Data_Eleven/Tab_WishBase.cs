@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Collections.Generic;
 
 
@@ -95,7 +96,7 @@ namespace Shark
 			this.m_ConsumMoneyList.Add(int.Parse(array[10]));
 			this.m_AwardMoney = int.Parse(array[11]);
 			this.m_GratisCount = int.Parse(array[12]);
-			this.m_Addition = float.Parse(array[13]);
+			this.m_Addition = float.Parse(array[13], CultureInfo.InvariantCulture);
 			this.m_AdditionCount = int.Parse(array[14]);
 			mIsInit = true;
 		}
@@ -121,7 +122,7 @@ namespace Shark
 			this.m_ConsumMoneyList.Add(int.Parse(array[10]));
 			this.m_AwardMoney = int.Parse(array[11]);
 			this.m_GratisCount = int.Parse(array[12]);
-			this.m_Addition = float.Parse(array[13]);
+			this.m_Addition = float.Parse(array[13], CultureInfo.InvariantCulture);
 			this.m_AdditionCount = int.Parse(array[14]);
 			mIsInit = true;
 			dataRow = string.Empty;

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Collections.Generic;
 
 
@@ -90,7 +91,7 @@ namespace Shark
 			this.m_AnswerList.Add(int.Parse(array[5]));
 			this.m_CorrectANswer = int.Parse(array[6]);
 			this.m_Money = int.Parse(array[7]);
-			this.m_Coefficient = float.Parse(array[8]);
+			this.m_Coefficient = float.Parse(array[8], CultureInfo.InvariantCulture);
 			mIsInit = true;
 		}
 
@@ -110,7 +111,7 @@ namespace Shark
 			this.m_AnswerList.Add(int.Parse(array[5]));
 			this.m_CorrectANswer = int.Parse(array[6]);
 			this.m_Money = int.Parse(array[7]);
-			this.m_Coefficient = float.Parse(array[8]);
+			this.m_Coefficient = float.Parse(array[8], CultureInfo.InvariantCulture);
 			mIsInit = true;
 			dataRow = string.Empty;
 		}

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Globalization;
 
 namespace Shark
 {
@@ -181,18 +182,18 @@ namespace Shark
                 m_GoldBonusID = int.Parse(strArray[41]);
                 m_MidMissionStoryID = int.Parse(strArray[42]);
                 m_ChapterNameStringID = int.Parse(strArray[43]);
-                m_TargetNpcPosX = float.Parse(strArray[44]);
-                m_TargetNpcPosZ = float.Parse(strArray[45]);
-                m_TargetNpcPosY = float.Parse(strArray[46]);
-                m_TargetFace = float.Parse(strArray[47]);
-                m_AccepteNpcPosX = float.Parse(strArray[48]);
-                m_AccepteNpcPosZ = float.Parse(strArray[49]);
-                m_AccepteNpcPosY = float.Parse(strArray[50]);
-                m_AccepteFace = float.Parse(strArray[51]);
-                m_CompleteNpcPosX = float.Parse(strArray[52]);
-                m_CompleteNpcPosZ = float.Parse(strArray[53]);
-                m_CompleteNpcPosY = float.Parse(strArray[54]);
-                m_CompleteFace = float.Parse(strArray[55]);
+                m_TargetNpcPosX = float.Parse(strArray[44], CultureInfo.InvariantCulture);
+                m_TargetNpcPosZ = float.Parse(strArray[45], CultureInfo.InvariantCulture);
+                m_TargetNpcPosY = float.Parse(strArray[46], CultureInfo.InvariantCulture);
+                m_TargetFace = float.Parse(strArray[47], CultureInfo.InvariantCulture);
+                m_AccepteNpcPosX = float.Parse(strArray[48], CultureInfo.InvariantCulture);
+                m_AccepteNpcPosZ = float.Parse(strArray[49], CultureInfo.InvariantCulture);
+                m_AccepteNpcPosY = float.Parse(strArray[50], CultureInfo.InvariantCulture);
+                m_AccepteFace = float.Parse(strArray[51], CultureInfo.InvariantCulture);
+                m_CompleteNpcPosX = float.Parse(strArray[52], CultureInfo.InvariantCulture);
+                m_CompleteNpcPosZ = float.Parse(strArray[53], CultureInfo.InvariantCulture);
+                m_CompleteNpcPosY = float.Parse(strArray[54], CultureInfo.InvariantCulture);
+                m_CompleteFace = float.Parse(strArray[55], CultureInfo.InvariantCulture);
                 m_IsCanUseShoe = strArray[56].ToUpper().Equals("TRUE") ? true : false;
                 m_IsNeedTransmit = strArray[57].ToUpper().Equals("TRUE") ? true : false;
                 m_TargetDataID = int.Parse(strArray[58]);
@@ -254,18 +255,18 @@ namespace Shark
             m_GoldBonusID = int.Parse(strArray[41]);
             m_MidMissionStoryID = int.Parse(strArray[42]);
             m_ChapterNameStringID = int.Parse(strArray[43]);
-            m_TargetNpcPosX = float.Parse(strArray[44]);
-            m_TargetNpcPosZ = float.Parse(strArray[45]);
-            m_TargetNpcPosY = float.Parse(strArray[46]);
-            m_TargetFace = float.Parse(strArray[47]);
-            m_AccepteNpcPosX = float.Parse(strArray[48]);
-            m_AccepteNpcPosZ = float.Parse(strArray[49]);
-            m_AccepteNpcPosY = float.Parse(strArray[50]);
-            m_AccepteFace = float.Parse(strArray[51]);
-            m_CompleteNpcPosX = float.Parse(strArray[52]);
-            m_CompleteNpcPosZ = float.Parse(strArray[53]);
-            m_CompleteNpcPosY = float.Parse(strArray[54]);
-            m_CompleteFace = float.Parse(strArray[55]);
+            m_TargetNpcPosX = float.Parse(strArray[44], CultureInfo.InvariantCulture);
+            m_TargetNpcPosZ = float.Parse(strArray[45], CultureInfo.InvariantCulture);
+            m_TargetNpcPosY = float.Parse(strArray[46], CultureInfo.InvariantCulture);
+            m_TargetFace = float.Parse(strArray[47], CultureInfo.InvariantCulture);
+            m_AccepteNpcPosX = float.Parse(strArray[48], CultureInfo.InvariantCulture);
+            m_AccepteNpcPosZ = float.Parse(strArray[49], CultureInfo.InvariantCulture);
+            m_AccepteNpcPosY = float.Parse(strArray[50], CultureInfo.InvariantCulture);
+            m_AccepteFace = float.Parse(strArray[51], CultureInfo.InvariantCulture);
+            m_CompleteNpcPosX = float.Parse(strArray[52], CultureInfo.InvariantCulture);
+            m_CompleteNpcPosZ = float.Parse(strArray[53], CultureInfo.InvariantCulture);
+            m_CompleteNpcPosY = float.Parse(strArray[54], CultureInfo.InvariantCulture);
+            m_CompleteFace = float.Parse(strArray[55], CultureInfo.InvariantCulture);
             m_IsCanUseShoe = strArray[56].ToUpper().Equals("TRUE") ? true : false;
             m_IsNeedTransmit = strArray[57].ToUpper().Equals("TRUE") ? true : false;
             m_TargetDataID = int.Parse(strArray[58]);

@@ -1,6 +1,7 @@
 namespace Shark
 {
     using System;
+    using System.Globalization;
 
     /// <summary>
     /// UI模型
@@ -181,13 +182,13 @@ namespace Shark
                 string[] split = dataRow.Split('\t');
                 m_Id = int.Parse(split[0]);
                 m_AnimaId = int.Parse(split[1]);
-                m_XOffSet = float.Parse(split[2]);
-                m_YOffSet = float.Parse(split[3]);
-                m_ZOffset = float.Parse(split[4]);
-                m_XRotation = float.Parse(split[5]);
-                m_YRotation = float.Parse(split[6]);
-                m_ZRotation = float.Parse(split[7]);
-                m_Scale = float.Parse(split[8]);
+                m_XOffSet = float.Parse(split[2], CultureInfo.InvariantCulture);
+                m_YOffSet = float.Parse(split[3], CultureInfo.InvariantCulture);
+                m_ZOffset = float.Parse(split[4], CultureInfo.InvariantCulture);
+                m_XRotation = float.Parse(split[5], CultureInfo.InvariantCulture);
+                m_YRotation = float.Parse(split[6], CultureInfo.InvariantCulture);
+                m_ZRotation = float.Parse(split[7], CultureInfo.InvariantCulture);
+                m_Scale = float.Parse(split[8], CultureInfo.InvariantCulture);
                 mIsInit = true;
             }
         }
@@ -200,13 +201,13 @@ namespace Shark
         {
             string[] split = dataRow.Split('\t');
             m_AnimaId = int.Parse(split[1]);
-            m_XOffSet = float.Parse(split[2]);
-            m_YOffSet = float.Parse(split[3]);
-            m_ZOffset = float.Parse(split[4]);
-            m_XRotation = float.Parse(split[5]);
-            m_YRotation = float.Parse(split[6]);
-            m_ZRotation = float.Parse(split[7]);
-            m_Scale = float.Parse(split[8]);
+            m_XOffSet = float.Parse(split[2], CultureInfo.InvariantCulture);
+            m_YOffSet = float.Parse(split[3], CultureInfo.InvariantCulture);
+            m_ZOffset = float.Parse(split[4], CultureInfo.InvariantCulture);
+            m_XRotation = float.Parse(split[5], CultureInfo.InvariantCulture);
+            m_YRotation = float.Parse(split[6], CultureInfo.InvariantCulture);
+            m_ZRotation = float.Parse(split[7], CultureInfo.InvariantCulture);
+            m_Scale = float.Parse(split[8], CultureInfo.InvariantCulture);
             mIsInit = true;
             dataRow = string.Empty;
         }

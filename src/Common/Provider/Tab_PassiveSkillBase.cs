@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Collections.Generic;
 
 namespace Shark
@@ -199,7 +200,7 @@ private bool mIsInit = false;
 			m_SoundId = int.Parse(values[34]);
 			m_Priority = int.Parse(values[35]);
 			m_IsBroadCast = values[36].ToUpper().Equals("TRUE") ? true : false;
-			m_ContiueTime = float.Parse(values[37]);
+			m_ContiueTime = float.Parse(values[37], CultureInfo.InvariantCulture);
             mIsInit = true;
         }
     }
@@ -248,7 +249,7 @@ private bool mIsInit = false;
 		m_SoundId = int.Parse(values[34]);
 		m_Priority = int.Parse(values[35]);
 		m_IsBroadCast = values[36].ToUpper().Equals("TRUE") ? true : false;
-		m_ContiueTime = float.Parse(values[37]);
+		m_ContiueTime = float.Parse(values[37], CultureInfo.InvariantCulture);
         mIsInit = true;
         dataRow = string.Empty;
     }

@@ -1,3 +1,4 @@
+using System.Globalization;
 namespace Shark
 {
 	public class Tab_DymaticSceneEffect : IDataUnit
@@ -156,12 +157,12 @@ namespace Shark
 			m_Distance = int.Parse(columns[2]);
 			m_Rate = int.Parse(columns[3]);
 			m_WSSceneID = int.Parse(columns[4]);
-			m_PosX = float.Parse(columns[5]);
-			m_PosY = float.Parse(columns[6]);
-			m_PosZ = float.Parse(columns[7]);
-			m_FaceDir = float.Parse(columns[8]);
-			m_UpOrDownAngle = float.Parse(columns[9]);
-			m_Scale = float.Parse(columns[10]);
+			m_PosX = float.Parse(columns[5], CultureInfo.InvariantCulture);
+			m_PosY = float.Parse(columns[6], CultureInfo.InvariantCulture);
+			m_PosZ = float.Parse(columns[7], CultureInfo.InvariantCulture);
+			m_FaceDir = float.Parse(columns[8], CultureInfo.InvariantCulture);
+			m_UpOrDownAngle = float.Parse(columns[9], CultureInfo.InvariantCulture);
+			m_Scale = float.Parse(columns[10], CultureInfo.InvariantCulture);
 			m_IsDefaultShow = columns[11].ToUpper().Equals("TRUE");
 		}
 	}

@@ -1,3 +1,4 @@
+using System.Globalization;
 namespace Shark
 {
 	public class Tab_Effect : IDataUnit
@@ -243,18 +244,18 @@ namespace Shark
 		void ReadColumns(string[] columns)
 		{
 			m_Path = columns[1];
-			m_DelayTime = float.Parse(columns[2]);
+			m_DelayTime = float.Parse(columns[2], CultureInfo.InvariantCulture);
 			m_IsDestroy = columns[3].ToUpper().Equals("TRUE");
 			m_ParentName = columns[4];
 			m_IsFellowOwner = columns[5].ToUpper().Equals("TRUE");
-			m_PosX = float.Parse(columns[6]);
-			m_PosY = float.Parse(columns[7]);
-			m_PosZ = float.Parse(columns[8]);
-			m_RotationX = float.Parse(columns[9]);
-			m_RotationY = float.Parse(columns[10]);
-			m_RotationZ = float.Parse(columns[11]);
-			m_Scale = float.Parse(columns[12]);
-			m_Duration = float.Parse(columns[13]);
+			m_PosX = float.Parse(columns[6], CultureInfo.InvariantCulture);
+			m_PosY = float.Parse(columns[7], CultureInfo.InvariantCulture);
+			m_PosZ = float.Parse(columns[8], CultureInfo.InvariantCulture);
+			m_RotationX = float.Parse(columns[9], CultureInfo.InvariantCulture);
+			m_RotationY = float.Parse(columns[10], CultureInfo.InvariantCulture);
+			m_RotationZ = float.Parse(columns[11], CultureInfo.InvariantCulture);
+			m_Scale = float.Parse(columns[12], CultureInfo.InvariantCulture);
+			m_Duration = float.Parse(columns[13], CultureInfo.InvariantCulture);
 			m_NextID = int.Parse(columns[14]);
 			m_BreakEffect = columns[15].ToUpper().Equals("TRUE");
 			m_IsRotateOwner = columns[16].ToUpper().Equals("TRUE");

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Globalization;
 
 namespace Shark
 {
@@ -144,10 +145,10 @@ namespace Shark
 			for(int start = 8; start <= 23; start += 5)
 			{
 				m_LightColorList.Add(columns[start]);
-				m_LightPowerList.Add(float.Parse(columns[start + 1]));
+				m_LightPowerList.Add(float.Parse(columns[start + 1], CultureInfo.InvariantCulture));
 				m_RimbColorList.Add(columns[start + 2]);
-				m_RimbPowerList.Add(float.Parse(columns[start + 3]));
-				m_RimbWidthList.Add(float.Parse(columns[start + 4]));
+				m_RimbPowerList.Add(float.Parse(columns[start + 3], CultureInfo.InvariantCulture));
+				m_RimbWidthList.Add(float.Parse(columns[start + 4], CultureInfo.InvariantCulture));
 			}
 		}
 	}

@@ -1,3 +1,4 @@
+using System.Globalization;
 namespace Shark
 {
 	public class Tab_FittingBase : IDataUnit
@@ -178,10 +179,10 @@ namespace Shark
 			m_Unlock = int.Parse(columns[4]);
 			m_UnlockParam = int.Parse(columns[5]);
 			m_ItemID = int.Parse(columns[6]);
-			m_Distance = float.Parse(columns[7]);
-			m_Down = float.Parse(columns[8]);
-			m_Xangle = float.Parse(columns[9]);
-			m_Yangle = float.Parse(columns[10]);
+			m_Distance = float.Parse(columns[7], CultureInfo.InvariantCulture);
+			m_Down = float.Parse(columns[8], CultureInfo.InvariantCulture);
+			m_Xangle = float.Parse(columns[9], CultureInfo.InvariantCulture);
+			m_Yangle = float.Parse(columns[10], CultureInfo.InvariantCulture);
 			m_DescId = int.Parse(columns[11]);
 			m_SortId = int.Parse(columns[12]);
 			m_Appearance = columns[13].ToUpper().Equals("TRUE");

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 
 namespace Shark
 {
@@ -148,8 +149,8 @@ namespace Shark
             string[] column = dataRow.Split('\t');
             {
 				m_Id = int.Parse(column[0]);
-				m_PosX = float.Parse(column[1]);
-				m_PosZ = float.Parse(column[2]);
+				m_PosX = float.Parse(column[1], CultureInfo.InvariantCulture);
+				m_PosZ = float.Parse(column[2], CultureInfo.InvariantCulture);
 				m_WaitTime = int.Parse(column[3]);
 				m_PaoPao = int.Parse(column[4]);
 				m_NextId = int.Parse(column[5]);
@@ -171,8 +172,8 @@ namespace Shark
         {
             string[] column = this.dataRow.Split('\t');
             {
-                m_PosX = float.Parse(column[1]);
-                m_PosZ = float.Parse(column[2]);
+                m_PosX = float.Parse(column[1], CultureInfo.InvariantCulture);
+                m_PosZ = float.Parse(column[2], CultureInfo.InvariantCulture);
                 m_WaitTime = int.Parse(column[3]);
                 m_PaoPao = int.Parse(column[4]);
                 m_NextId = int.Parse(column[5]);

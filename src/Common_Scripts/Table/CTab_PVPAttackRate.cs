@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 
 namespace Shark
 {
@@ -108,7 +109,7 @@ namespace Shark
 				m_ID = int.Parse(column[0]);
 				m_MinAttack = int.Parse(column[1]);
 				m_MaxAttack = int.Parse(column[2]);
-				m_PVPAttackRate = float.Parse(column[3]);
+				m_PVPAttackRate = float.Parse(column[3], CultureInfo.InvariantCulture);
             }
             mIsInit = true;
 		}
@@ -129,7 +130,7 @@ namespace Shark
             {
 				m_MinAttack = int.Parse(column[1]);
 				m_MaxAttack = int.Parse(column[2]);
-				m_PVPAttackRate = float.Parse(column[3]);
+				m_PVPAttackRate = float.Parse(column[3], CultureInfo.InvariantCulture);
             }
             mIsInit = true;
             this.dataRow = string.Empty;

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Collections.Generic;
 
 namespace Shark
@@ -313,8 +314,8 @@ namespace Shark
 				m_ID = int.Parse(column[0]);
 				m_Type = int.Parse(column[1]);
 				m_SceneID = int.Parse(column[2]);
-				m_PosX = float.Parse(column[3]);
-				m_PosZ = float.Parse(column[4]);
+				m_PosX = float.Parse(column[3], CultureInfo.InvariantCulture);
+				m_PosZ = float.Parse(column[4], CultureInfo.InvariantCulture);
 				m_RefreshType = int.Parse(column[5]);
 				m_BossList = column[6];
 				m_RefreshParamList.Add(int.Parse(column[7]));
@@ -348,8 +349,8 @@ namespace Shark
             {
 				m_Type = int.Parse(column[1]);
 				m_SceneID = int.Parse(column[2]);
-				m_PosX = float.Parse(column[3]);
-				m_PosZ = float.Parse(column[4]);
+				m_PosX = float.Parse(column[3], CultureInfo.InvariantCulture);
+				m_PosZ = float.Parse(column[4], CultureInfo.InvariantCulture);
 				m_RefreshType = int.Parse(column[5]);
 				m_BossList = column[6];
 				m_RefreshParamList.Add(int.Parse(column[7]));

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Globalization;
 using System;
 
 namespace Shark
@@ -237,25 +238,25 @@ namespace Shark
 
                 string[] values = dataRow.Split('\t');
                 m_ID = int.Parse(values[0]);
-                m_LowestLOD = float.Parse(values[1]);
+                m_LowestLOD = float.Parse(values[1], CultureInfo.InvariantCulture);
                 m_LowestRangeList.Add(int.Parse(values[2]));
                 m_LowestRangeList.Add(int.Parse(values[3]));
                 m_LowestRangeList.Add(int.Parse(values[4]));
                 m_LowestFogList.Add(int.Parse(values[5]));
                 m_LowestFogList.Add(int.Parse(values[6]));
-                m_LowLOD = float.Parse(values[7]);
+                m_LowLOD = float.Parse(values[7], CultureInfo.InvariantCulture);
                 m_LowRangeList.Add(int.Parse(values[8]));
                 m_LowRangeList.Add(int.Parse(values[9]));
                 m_LowRangeList.Add(int.Parse(values[10]));
                 m_LowFogList.Add(int.Parse(values[11]));
                 m_LowFogList.Add(int.Parse(values[12]));
-                m_MidLOD = float.Parse(values[13]);
+                m_MidLOD = float.Parse(values[13], CultureInfo.InvariantCulture);
                 m_MidRangeList.Add(int.Parse(values[14]));
                 m_MidRangeList.Add(int.Parse(values[15]));
                 m_MidRangeList.Add(int.Parse(values[16]));
                 m_MidFogList.Add(int.Parse(values[17]));
                 m_MidFogList.Add(int.Parse(values[18]));
-                m_HighLOD = float.Parse(values[19]);
+                m_HighLOD = float.Parse(values[19], CultureInfo.InvariantCulture);
                 m_HighRangeList.Add(int.Parse(values[20]));
                 m_HighRangeList.Add(int.Parse(values[21]));
                 m_HighRangeList.Add(int.Parse(values[22]));
@@ -272,25 +273,25 @@ namespace Shark
         private void Init()
         {
             string[] values = dataRow.Split('\t');
-            m_LowestLOD = float.Parse(values[1]);
+            m_LowestLOD = float.Parse(values[1], CultureInfo.InvariantCulture);
             m_LowestRangeList.Add(int.Parse(values[2]));
             m_LowestRangeList.Add(int.Parse(values[3]));
             m_LowestRangeList.Add(int.Parse(values[4]));
             m_LowestFogList.Add(int.Parse(values[5]));
             m_LowestFogList.Add(int.Parse(values[6]));
-            m_LowLOD = float.Parse(values[7]);
+            m_LowLOD = float.Parse(values[7], CultureInfo.InvariantCulture);
             m_LowRangeList.Add(int.Parse(values[8]));
             m_LowRangeList.Add(int.Parse(values[9]));
             m_LowRangeList.Add(int.Parse(values[10]));
             m_LowFogList.Add(int.Parse(values[11]));
             m_LowFogList.Add(int.Parse(values[12]));
-            m_MidLOD = float.Parse(values[13]);
+            m_MidLOD = float.Parse(values[13], CultureInfo.InvariantCulture);
             m_MidRangeList.Add(int.Parse(values[14]));
             m_MidRangeList.Add(int.Parse(values[15]));
             m_MidRangeList.Add(int.Parse(values[16]));
             m_MidFogList.Add(int.Parse(values[17]));
             m_MidFogList.Add(int.Parse(values[18]));
-            m_HighLOD = float.Parse(values[19]);
+            m_HighLOD = float.Parse(values[19], CultureInfo.InvariantCulture);
             m_HighRangeList.Add(int.Parse(values[20]));
             m_HighRangeList.Add(int.Parse(values[21]));
             m_HighRangeList.Add(int.Parse(values[22]));

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 
 namespace Shark
 {
@@ -388,21 +389,21 @@ namespace Shark
 
                 string[] values = dataRow.Split('\t');
                 m_ID = int.Parse(values[0]);
-                m_FirstDiffusePower = float.Parse(values[1]);
-                m_SecondDiffusePower = float.Parse(values[2]);
-                m_FirstFinalPower = float.Parse(values[3]);
-                m_SecondFinalPower = float.Parse(values[4]);
-                m_FirstShadowFactor = float.Parse(values[5]);
-                m_SecondShadowFactor = float.Parse(values[6]);
-                m_FogStart = float.Parse(values[7]);
-                m_FogEnd = float.Parse(values[8]);
-                m_FogHightPower = float.Parse(values[9]);
-                m_FakeLightDirX = float.Parse(values[10]);
-                m_FakeLightDirY = float.Parse(values[11]);
-                m_FakeLightDirZ = float.Parse(values[12]);
+                m_FirstDiffusePower = float.Parse(values[1], CultureInfo.InvariantCulture);
+                m_SecondDiffusePower = float.Parse(values[2], CultureInfo.InvariantCulture);
+                m_FirstFinalPower = float.Parse(values[3], CultureInfo.InvariantCulture);
+                m_SecondFinalPower = float.Parse(values[4], CultureInfo.InvariantCulture);
+                m_FirstShadowFactor = float.Parse(values[5], CultureInfo.InvariantCulture);
+                m_SecondShadowFactor = float.Parse(values[6], CultureInfo.InvariantCulture);
+                m_FogStart = float.Parse(values[7], CultureInfo.InvariantCulture);
+                m_FogEnd = float.Parse(values[8], CultureInfo.InvariantCulture);
+                m_FogHightPower = float.Parse(values[9], CultureInfo.InvariantCulture);
+                m_FakeLightDirX = float.Parse(values[10], CultureInfo.InvariantCulture);
+                m_FakeLightDirY = float.Parse(values[11], CultureInfo.InvariantCulture);
+                m_FakeLightDirZ = float.Parse(values[12], CultureInfo.InvariantCulture);
                 m_Ambient = int.Parse(values[13]);
-                m_FogLowLimit = float.Parse(values[14]);
-                m_FogPowerLimit = float.Parse(values[15]);
+                m_FogLowLimit = float.Parse(values[14], CultureInfo.InvariantCulture);
+                m_FogPowerLimit = float.Parse(values[15], CultureInfo.InvariantCulture);
                 m_IsWeather = values[16].ToUpper().Equals("TRUE") ? true : false;
                 m_PBRAmbientColorDay = int.Parse(values[17]);
                 m_PBRLightColorDay = int.Parse(values[18]);
@@ -421,21 +422,21 @@ namespace Shark
         private void Init()
         {
             string[] values = dataRow.Split('\t');
-            m_FirstDiffusePower = float.Parse(values[1]);
-            m_SecondDiffusePower = float.Parse(values[2]);
-            m_FirstFinalPower = float.Parse(values[3]);
-            m_SecondFinalPower = float.Parse(values[4]);
-            m_FirstShadowFactor = float.Parse(values[5]);
-            m_SecondShadowFactor = float.Parse(values[6]);
-            m_FogStart = float.Parse(values[7]);
-            m_FogEnd = float.Parse(values[8]);
-            m_FogHightPower = float.Parse(values[9]);
-            m_FakeLightDirX = float.Parse(values[10]);
-            m_FakeLightDirY = float.Parse(values[11]);
-            m_FakeLightDirZ = float.Parse(values[12]);
+            m_FirstDiffusePower = float.Parse(values[1], CultureInfo.InvariantCulture);
+            m_SecondDiffusePower = float.Parse(values[2], CultureInfo.InvariantCulture);
+            m_FirstFinalPower = float.Parse(values[3], CultureInfo.InvariantCulture);
+            m_SecondFinalPower = float.Parse(values[4], CultureInfo.InvariantCulture);
+            m_FirstShadowFactor = float.Parse(values[5], CultureInfo.InvariantCulture);
+            m_SecondShadowFactor = float.Parse(values[6], CultureInfo.InvariantCulture);
+            m_FogStart = float.Parse(values[7], CultureInfo.InvariantCulture);
+            m_FogEnd = float.Parse(values[8], CultureInfo.InvariantCulture);
+            m_FogHightPower = float.Parse(values[9], CultureInfo.InvariantCulture);
+            m_FakeLightDirX = float.Parse(values[10], CultureInfo.InvariantCulture);
+            m_FakeLightDirY = float.Parse(values[11], CultureInfo.InvariantCulture);
+            m_FakeLightDirZ = float.Parse(values[12], CultureInfo.InvariantCulture);
             m_Ambient = int.Parse(values[13]);
-            m_FogLowLimit = float.Parse(values[14]);
-            m_FogPowerLimit = float.Parse(values[15]);
+            m_FogLowLimit = float.Parse(values[14], CultureInfo.InvariantCulture);
+            m_FogPowerLimit = float.Parse(values[15], CultureInfo.InvariantCulture);
             m_IsWeather = values[16].ToUpper().Equals("TRUE") ? true : false;
             m_PBRAmbientColorDay = int.Parse(values[17]);
             m_PBRLightColorDay = int.Parse(values[18]);

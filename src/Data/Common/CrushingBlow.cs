@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 
 
 namespace Shark
@@ -66,7 +67,7 @@ namespace Shark
                 string[] splitRow = dataRow.Split('\t');
                 m_Id = int.Parse(splitRow[0]);
                  m_BaseChance = int.Parse(splitRow[1]);
-                 m_CrushingDamage = float.Parse(splitRow[2]);
+                 m_CrushingDamage = float.Parse(splitRow[2], CultureInfo.InvariantCulture);
                 mIsInit = true;
             }
         }
@@ -80,7 +81,7 @@ namespace Shark
         {
             string[] splitRow = dataRow.Split('\t');
              m_BaseChance = int.Parse(splitRow[1]);
-             m_CrushingDamage = float.Parse(splitRow[2]);
+             m_CrushingDamage = float.Parse(splitRow[2], CultureInfo.InvariantCulture);
             mIsInit = true;
             dataRow = string.Empty;
         }

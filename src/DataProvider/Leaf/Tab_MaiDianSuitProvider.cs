@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Globalization;
 
 namespace Shark
 {
@@ -90,8 +91,8 @@ namespace Shark
                 m_SkillList.Add(int.Parse(strs[14]));
                 m_SkillList.Add(int.Parse(strs[15]));
                 m_Photo = strs[16];
-                m_PositionX = float.Parse(strs[17]);
-                m_PositionY = float.Parse(strs[18]);
+                m_PositionX = float.Parse(strs[17], CultureInfo.InvariantCulture);
+                m_PositionY = float.Parse(strs[18], CultureInfo.InvariantCulture);
                 m_Model = int.Parse(strs[19]);
                 m_Button = int.Parse(strs[20]);
                 m_Wear = int.Parse(strs[21]);
@@ -100,9 +101,9 @@ namespace Shark
                 m_GetNewModelId = int.Parse(strs[24]);
                 m_OpenServerDay = int.Parse(strs[25]);
                 m_IsLevelHundred = ( strs[26].ToUpper().Equals("TRUE") == true ? 1 : 0 ) == 1;
-                m_ModelScale = float.Parse(strs[27]);
-                m_XOffSet = float.Parse(strs[28]);
-                m_YOffSet = float.Parse(strs[29]);
+                m_ModelScale = float.Parse(strs[27], CultureInfo.InvariantCulture);
+                m_XOffSet = float.Parse(strs[28], CultureInfo.InvariantCulture);
+                m_YOffSet = float.Parse(strs[29], CultureInfo.InvariantCulture);
                 mIsInit = true;
             }
         }
@@ -131,8 +132,8 @@ namespace Shark
             m_SkillList.Add(int.Parse(strs[14]));
             m_SkillList.Add(int.Parse(strs[15]));
             m_Photo = strs[16];
-            m_PositionX = float.Parse(strs[17]);
-            m_PositionY = float.Parse(strs[18]);
+            m_PositionX = float.Parse(strs[17], CultureInfo.InvariantCulture);
+            m_PositionY = float.Parse(strs[18], CultureInfo.InvariantCulture);
             m_Model = int.Parse(strs[19]);
             m_Button = int.Parse(strs[20]);
             m_Wear = int.Parse(strs[21]);
@@ -141,9 +142,9 @@ namespace Shark
             m_GetNewModelId = int.Parse(strs[24]);
             m_OpenServerDay = int.Parse(strs[25]);
             m_IsLevelHundred = ( strs[26].ToUpper().Equals("TRUE") == true ? 1 : 0 ) == 1;
-            m_ModelScale = float.Parse(strs[27]);
-            m_XOffSet = float.Parse(strs[28]);
-            m_YOffSet = float.Parse(strs[29]);
+            m_ModelScale = float.Parse(strs[27], CultureInfo.InvariantCulture);
+            m_XOffSet = float.Parse(strs[28], CultureInfo.InvariantCulture);
+            m_YOffSet = float.Parse(strs[29], CultureInfo.InvariantCulture);
             mIsInit = true;
             dataRow = string.Empty;
         }

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Globalization;
 
 namespace Shark
 {
@@ -122,7 +123,7 @@ namespace Shark
 				m_Level = int.Parse(columns[0]);
 				m_TimeLinit = int.Parse(columns[1]);
 				m_KnifeNum = int.Parse(columns[2]);
-				m_KnifeFlyTime = float.Parse(columns[3]);
+				m_KnifeFlyTime = float.Parse(columns[3], CultureInfo.InvariantCulture);
 				m_BombAniNameList.Add(columns[4]);
 				m_BombAniNameList.Add(columns[5]);
 				m_BombAniNameList.Add(columns[6]);
@@ -149,7 +150,7 @@ namespace Shark
 			string[] columns = dataRow.Split('\t');
 			m_TimeLinit = int.Parse(columns[1]);
 			m_KnifeNum = int.Parse(columns[2]);
-			m_KnifeFlyTime = float.Parse(columns[3]);
+			m_KnifeFlyTime = float.Parse(columns[3], CultureInfo.InvariantCulture);
 			m_BombAniNameList.Add(columns[4]);
 			m_BombAniNameList.Add(columns[5]);
 			m_BombAniNameList.Add(columns[6]);

@@ -1,6 +1,7 @@
 namespace Shark
 {
     using System;
+    using System.Globalization;
     using System.Collections.Generic;
     
     public class Tab_BloodPossessedModel : IDataUnit {
@@ -222,19 +223,19 @@ namespace Shark
                 // EndEffectID
                 this.m_EndEffectID = int.Parse(items[10]);
                 // CameraOffsetX
-                this.m_CameraOffsetX = float.Parse(items[11]);
+                this.m_CameraOffsetX = float.Parse(items[11], CultureInfo.InvariantCulture);
                 // CameraOffsetY
-                this.m_CameraOffsetY = float.Parse(items[12]);
+                this.m_CameraOffsetY = float.Parse(items[12], CultureInfo.InvariantCulture);
                 // CameraOffsetZ
-                this.m_CameraOffsetZ = float.Parse(items[13]);
+                this.m_CameraOffsetZ = float.Parse(items[13], CultureInfo.InvariantCulture);
                 // CameraRotateX
-                this.m_CameraRotateX = float.Parse(items[14]);
+                this.m_CameraRotateX = float.Parse(items[14], CultureInfo.InvariantCulture);
                 // CameraRotateY
-                this.m_CameraRotateY = float.Parse(items[15]);
+                this.m_CameraRotateY = float.Parse(items[15], CultureInfo.InvariantCulture);
                 // CameraRotateZ
-                this.m_CameraRotateZ = float.Parse(items[16]);
+                this.m_CameraRotateZ = float.Parse(items[16], CultureInfo.InvariantCulture);
                 // CameraDistance
-                this.m_CameraDistance = float.Parse(items[17]);
+                this.m_CameraDistance = float.Parse(items[17], CultureInfo.InvariantCulture);
                 this.mIsInit = true;
             }
         }
@@ -267,19 +268,19 @@ namespace Shark
             // EndEffectID
             this.m_EndEffectID = int.Parse(items[10]);
             // CameraOffsetX
-            this.m_CameraOffsetX = float.Parse(items[11]);
+            this.m_CameraOffsetX = float.Parse(items[11], CultureInfo.InvariantCulture);
             // CameraOffsetY
-            this.m_CameraOffsetY = float.Parse(items[12]);
+            this.m_CameraOffsetY = float.Parse(items[12], CultureInfo.InvariantCulture);
             // CameraOffsetZ
-            this.m_CameraOffsetZ = float.Parse(items[13]);
+            this.m_CameraOffsetZ = float.Parse(items[13], CultureInfo.InvariantCulture);
             // CameraRotateX
-            this.m_CameraRotateX = float.Parse(items[14]);
+            this.m_CameraRotateX = float.Parse(items[14], CultureInfo.InvariantCulture);
             // CameraRotateY
-            this.m_CameraRotateY = float.Parse(items[15]);
+            this.m_CameraRotateY = float.Parse(items[15], CultureInfo.InvariantCulture);
             // CameraRotateZ
-            this.m_CameraRotateZ = float.Parse(items[16]);
+            this.m_CameraRotateZ = float.Parse(items[16], CultureInfo.InvariantCulture);
             // CameraDistance
-            this.m_CameraDistance = float.Parse(items[17]);
+            this.m_CameraDistance = float.Parse(items[17], CultureInfo.InvariantCulture);
             this.mIsInit = true;
             dataRow = string.Empty;
         }

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Globalization;
 namespace Shark 
 {
 
@@ -123,7 +124,7 @@ public class Tab_HairModel : IDataUnit
             m_Id = int.Parse(items[0]);
             m_Name = items[1];
             m_ResPath = items[2];
-            m_Scale = float.Parse(items[3]);
+            m_Scale = float.Parse(items[3], CultureInfo.InvariantCulture);
             m_ModelType = int.Parse(items[4]);
             m_DeyColorList.Add(int.Parse(items[5]));
             m_DeyColorList.Add(int.Parse(items[6]));
@@ -147,7 +148,7 @@ public class Tab_HairModel : IDataUnit
         string[] items = dataRow.Split('\t');
         m_Name = items[1];
         m_ResPath = items[2];
-        m_Scale = float.Parse(items[3]);
+        m_Scale = float.Parse(items[3], CultureInfo.InvariantCulture);
         m_ModelType = int.Parse(items[4]);
         m_DeyColorList.Add(int.Parse(items[5]));
         m_DeyColorList.Add(int.Parse(items[6]));

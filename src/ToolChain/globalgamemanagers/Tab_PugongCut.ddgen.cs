@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Collections.Generic;
 
 namespace Shark
@@ -67,9 +68,9 @@ namespace Shark
 				string[] strArr = dataRow.Split('\t');
 
 				m_Id = int.Parse(strArr[0]);
-				m_StepTimeList.Add(float.Parse(strArr[1]));
-				m_StepTimeList.Add(float.Parse(strArr[2]));
-				m_StepTimeList.Add(float.Parse(strArr[3]));
+				m_StepTimeList.Add(float.Parse(strArr[1], CultureInfo.InvariantCulture));
+				m_StepTimeList.Add(float.Parse(strArr[2], CultureInfo.InvariantCulture));
+				m_StepTimeList.Add(float.Parse(strArr[3], CultureInfo.InvariantCulture));
 
 
 				mIsInit = true;
@@ -91,9 +92,9 @@ namespace Shark
 	    {
             string[] strArr = dataRow.Split('\t');
 
-				m_StepTimeList.Add(float.Parse(strArr[1]));
-			    m_StepTimeList.Add(float.Parse(strArr[2]));
-			    m_StepTimeList.Add(float.Parse(strArr[3]));
+				m_StepTimeList.Add(float.Parse(strArr[1], CultureInfo.InvariantCulture));
+			    m_StepTimeList.Add(float.Parse(strArr[2], CultureInfo.InvariantCulture));
+			    m_StepTimeList.Add(float.Parse(strArr[3], CultureInfo.InvariantCulture));
 		    
 
             mIsInit = true;

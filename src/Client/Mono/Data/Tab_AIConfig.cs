@@ -1,3 +1,4 @@
+using System.Globalization;
 namespace Shark 
 {
 	public class Tab_AIConfig : IDataUnit
@@ -354,14 +355,14 @@ namespace Shark
                 	m_Id = int.Parse(data[0]);
 				m_ScanTime = int.Parse(data[1]);
 				m_RandMoveTime = int.Parse(data[2]);
-				m_DisGoHome = float.Parse(data[3]);
-				m_MaxDisScanEnemy = float.Parse(data[4]);
-				m_MaxDisScanFriend = float.Parse(data[5]);
-				m_MaxDisResetTarget = float.Parse(data[6]);
+				m_DisGoHome = float.Parse(data[3], CultureInfo.InvariantCulture);
+				m_MaxDisScanEnemy = float.Parse(data[4], CultureInfo.InvariantCulture);
+				m_MaxDisScanFriend = float.Parse(data[5], CultureInfo.InvariantCulture);
+				m_MaxDisResetTarget = float.Parse(data[6], CultureInfo.InvariantCulture);
 				m_PatrolTime = int.Parse(data[7]);
 				m_StrikeBack = (data[8].ToUpper().Equals("TRUE") ? 1 : 0 ) != 0 ;
-				m_MinAttackDis = float.Parse(data[9]);
-				m_MoveAfterAttackRate = float.Parse(data[10]);
+				m_MinAttackDis = float.Parse(data[9], CultureInfo.InvariantCulture);
+				m_MoveAfterAttackRate = float.Parse(data[10], CultureInfo.InvariantCulture);
 				m_PaoPaoOnBorn = int.Parse(data[11]);
 				m_PaoPaoAfterBorn = int.Parse(data[12]);
 				m_PaoPaoOnDie = int.Parse(data[13]);
@@ -385,14 +386,14 @@ namespace Shark
 		{
 			string[] data = dataRow.Split('\t');				m_ScanTime = int.Parse(data[1]);
 			m_RandMoveTime = int.Parse(data[2]);
-			m_DisGoHome = float.Parse(data[3]);
-			m_MaxDisScanEnemy = float.Parse(data[4]);
-			m_MaxDisScanFriend = float.Parse(data[5]);
-			m_MaxDisResetTarget = float.Parse(data[6]);
+			m_DisGoHome = float.Parse(data[3], CultureInfo.InvariantCulture);
+			m_MaxDisScanEnemy = float.Parse(data[4], CultureInfo.InvariantCulture);
+			m_MaxDisScanFriend = float.Parse(data[5], CultureInfo.InvariantCulture);
+			m_MaxDisResetTarget = float.Parse(data[6], CultureInfo.InvariantCulture);
 			m_PatrolTime = int.Parse(data[7]);
 			m_StrikeBack = (data[8].ToUpper().Equals("TRUE") ? 1 : 0 ) != 0 ;
-			m_MinAttackDis = float.Parse(data[9]);
-			m_MoveAfterAttackRate = float.Parse(data[10]);
+			m_MinAttackDis = float.Parse(data[9], CultureInfo.InvariantCulture);
+			m_MoveAfterAttackRate = float.Parse(data[10], CultureInfo.InvariantCulture);
 			m_PaoPaoOnBorn = int.Parse(data[11]);
 			m_PaoPaoAfterBorn = int.Parse(data[12]);
 			m_PaoPaoOnDie = int.Parse(data[13]);

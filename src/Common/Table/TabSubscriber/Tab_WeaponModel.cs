@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Collections.Generic;
 
 namespace Shark
@@ -110,7 +111,7 @@ namespace Shark
 				
 				m_SoundId = int.Parse(line[7]);
 				
-				m_Scale = float.Parse(line[8]);
+				m_Scale = float.Parse(line[8], CultureInfo.InvariantCulture);
 				
 
 				mIsInit = true;
@@ -140,7 +141,7 @@ namespace Shark
 			
 			m_SoundId = int.Parse(line[7]);
 			
-			m_Scale = float.Parse(line[8]);
+			m_Scale = float.Parse(line[8], CultureInfo.InvariantCulture);
 			
 
 			mIsInit = true;

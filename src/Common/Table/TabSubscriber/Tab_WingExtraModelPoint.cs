@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 
 namespace Shark
 {
@@ -168,19 +169,19 @@ namespace Shark
 				
 				m_BindPoint = line[2];
 				
-				m_PosX = float.Parse(line[3]);
+				m_PosX = float.Parse(line[3], CultureInfo.InvariantCulture);
 				
-				m_PosY = float.Parse(line[4]);
+				m_PosY = float.Parse(line[4], CultureInfo.InvariantCulture);
 				
-				m_PosZ = float.Parse(line[5]);
+				m_PosZ = float.Parse(line[5], CultureInfo.InvariantCulture);
 				
-				m_RotaX = float.Parse(line[6]);
+				m_RotaX = float.Parse(line[6], CultureInfo.InvariantCulture);
 				
-				m_RotaY = float.Parse(line[7]);
+				m_RotaY = float.Parse(line[7], CultureInfo.InvariantCulture);
 				
-				m_RotaZ = float.Parse(line[8]);
+				m_RotaZ = float.Parse(line[8], CultureInfo.InvariantCulture);
 				
-				m_Scale = float.Parse(line[9]);
+				m_Scale = float.Parse(line[9], CultureInfo.InvariantCulture);
 				
 
 				mIsInit = true;
@@ -200,19 +201,19 @@ namespace Shark
 			
 			m_BindPoint = line[2];
 			
-			m_PosX = float.Parse(line[3]);
+			m_PosX = float.Parse(line[3], CultureInfo.InvariantCulture);
 			
-			m_PosY = float.Parse(line[4]);
+			m_PosY = float.Parse(line[4], CultureInfo.InvariantCulture);
 			
-			m_PosZ = float.Parse(line[5]);
+			m_PosZ = float.Parse(line[5], CultureInfo.InvariantCulture);
 			
-			m_RotaX = float.Parse(line[6]);
+			m_RotaX = float.Parse(line[6], CultureInfo.InvariantCulture);
 			
-			m_RotaY = float.Parse(line[7]);
+			m_RotaY = float.Parse(line[7], CultureInfo.InvariantCulture);
 			
-			m_RotaZ = float.Parse(line[8]);
+			m_RotaZ = float.Parse(line[8], CultureInfo.InvariantCulture);
 			
-			m_Scale = float.Parse(line[9]);
+			m_Scale = float.Parse(line[9], CultureInfo.InvariantCulture);
 			
 
 			mIsInit = true;

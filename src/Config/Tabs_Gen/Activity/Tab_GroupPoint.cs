@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Collections.Generic;
 
 namespace Shark
@@ -696,9 +697,9 @@ namespace Shark
                 m_LimitDict = int.Parse(values[35]);
                 m_ProgressBase = int.Parse(values[36]);
                 m_DelDict = int.Parse(values[37]);
-                m_Height = float.Parse(values[38]);
+                m_Height = float.Parse(values[38], CultureInfo.InvariantCulture);
                 m_PStrId = int.Parse(values[39]);
-                m_PLifeTime = float.Parse(values[40]);
+                m_PLifeTime = float.Parse(values[40], CultureInfo.InvariantCulture);
                 m_PShowInChat = values[41].ToUpper().Equals("TRUE");
                 m_IsShowNameBoard = values[42].ToUpper().Equals("TRUE");
                 m_PlayerInBloodEffect = int.Parse(values[43]);
@@ -706,7 +707,7 @@ namespace Shark
                 m_AchieveEffect = values[45].ToUpper().Equals("TRUE");
                 m_MissionId = int.Parse(values[46]);
                 m_ModelEffectId = int.Parse(values[47]);
-                m_StopRange = float.Parse(values[48]);
+                m_StopRange = float.Parse(values[48], CultureInfo.InvariantCulture);
                 m_SoundId = int.Parse(values[49]);
                 mIsInit = true;
             }
@@ -764,9 +765,9 @@ namespace Shark
             m_LimitDict = int.Parse(values[35]);
             m_ProgressBase = int.Parse(values[36]);
             m_DelDict = int.Parse(values[37]);
-            m_Height = float.Parse(values[38]);
+            m_Height = float.Parse(values[38], CultureInfo.InvariantCulture);
             m_PStrId = int.Parse(values[39]);
-            m_PLifeTime = float.Parse(values[40]);
+            m_PLifeTime = float.Parse(values[40], CultureInfo.InvariantCulture);
             m_PShowInChat = values[41].ToUpper().Equals("TRUE");
             m_IsShowNameBoard = values[42].ToUpper().Equals("TRUE");
             m_PlayerInBloodEffect = int.Parse(values[43]);
@@ -774,7 +775,7 @@ namespace Shark
             m_AchieveEffect = values[45].ToUpper().Equals("TRUE");
             m_MissionId = int.Parse(values[46]);
             m_ModelEffectId = int.Parse(values[47]);
-            m_StopRange = float.Parse(values[48]);
+            m_StopRange = float.Parse(values[48], CultureInfo.InvariantCulture);
             m_SoundId = int.Parse(values[49]);
             mIsInit = true;
             dataRow = string.Empty;

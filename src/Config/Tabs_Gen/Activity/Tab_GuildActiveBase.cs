@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Collections.Generic;
 
 namespace Shark
@@ -176,10 +177,10 @@ namespace Shark
                 m_UnlockType = values[5];
                 m_OpenType = values[6];
                 m_TargetType = int.Parse(values[7]);
-                m_TargetParamList.Add(float.Parse(values[8]));
-                m_TargetParamList.Add(float.Parse(values[9]));
-                m_TargetParamList.Add(float.Parse(values[10]));
-                m_TargetParamList.Add(float.Parse(values[11]));
+                m_TargetParamList.Add(float.Parse(values[8], CultureInfo.InvariantCulture));
+                m_TargetParamList.Add(float.Parse(values[9], CultureInfo.InvariantCulture));
+                m_TargetParamList.Add(float.Parse(values[10], CultureInfo.InvariantCulture));
+                m_TargetParamList.Add(float.Parse(values[11], CultureInfo.InvariantCulture));
                 m_ActivityID = int.Parse(values[12]);
                 mIsInit = true;
             }
@@ -207,10 +208,10 @@ namespace Shark
             m_UnlockType = values[5];
             m_OpenType = values[6];
             m_TargetType = int.Parse(values[7]);
-            m_TargetParamList.Add(float.Parse(values[8]));
-            m_TargetParamList.Add(float.Parse(values[9]));
-            m_TargetParamList.Add(float.Parse(values[10]));
-            m_TargetParamList.Add(float.Parse(values[11]));
+            m_TargetParamList.Add(float.Parse(values[8], CultureInfo.InvariantCulture));
+            m_TargetParamList.Add(float.Parse(values[9], CultureInfo.InvariantCulture));
+            m_TargetParamList.Add(float.Parse(values[10], CultureInfo.InvariantCulture));
+            m_TargetParamList.Add(float.Parse(values[11], CultureInfo.InvariantCulture));
             m_ActivityID = int.Parse(values[12]);
             mIsInit = true;
             dataRow = string.Empty;

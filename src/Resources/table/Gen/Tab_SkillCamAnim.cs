@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 
 namespace Shark
 {
@@ -60,8 +61,8 @@ namespace Shark
 			{
 				string[] t = dataRow.Split('\t');
 				m_Id = int.Parse(t[0]); 
-				m_TotalTime = float.Parse(t[1]); 
-				m_DelayTime = float.Parse(t[2]); 
+				m_TotalTime = float.Parse(t[1], CultureInfo.InvariantCulture); 
+				m_DelayTime = float.Parse(t[2], CultureInfo.InvariantCulture); 
 				mIsInit = true;
 			}
 		}
@@ -74,8 +75,8 @@ namespace Shark
 		private void Init()
 		{
 			string[] t = dataRow.Split('\t');
-			m_TotalTime = float.Parse(t[1]); 
-			m_DelayTime = float.Parse(t[2]); 
+			m_TotalTime = float.Parse(t[1], CultureInfo.InvariantCulture); 
+			m_DelayTime = float.Parse(t[2], CultureInfo.InvariantCulture); 
 			mIsInit = true;
 			dataRow = string.Empty;
 		}

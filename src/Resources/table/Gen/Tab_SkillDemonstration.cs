@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Collections.Generic;
 
 namespace Shark
@@ -155,9 +156,9 @@ namespace Shark
 				m_SkillList.Add(t[7]);
 				m_SkillList.Add(t[8]);
 				m_CharModelId = int.Parse(t[9]); 
-				m_PosX = float.Parse(t[10]); 
-				m_PosY = float.Parse(t[11]); 
-				m_PosZ = float.Parse(t[12]); 
+				m_PosX = float.Parse(t[10], CultureInfo.InvariantCulture); 
+				m_PosY = float.Parse(t[11], CultureInfo.InvariantCulture); 
+				m_PosZ = float.Parse(t[12], CultureInfo.InvariantCulture); 
 				mIsInit = true;
 			}
 		}
@@ -179,9 +180,9 @@ namespace Shark
 			m_SkillList.Add(t[7]);
 			m_SkillList.Add(t[8]);
 			m_CharModelId = int.Parse(t[9]); 
-			m_PosX = float.Parse(t[10]); 
-			m_PosY = float.Parse(t[11]); 
-			m_PosZ = float.Parse(t[12]); 
+			m_PosX = float.Parse(t[10], CultureInfo.InvariantCulture); 
+			m_PosY = float.Parse(t[11], CultureInfo.InvariantCulture); 
+			m_PosZ = float.Parse(t[12], CultureInfo.InvariantCulture); 
 			mIsInit = true;
 			dataRow = string.Empty;
 		}

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 
 namespace Shark
 {
@@ -216,13 +217,13 @@ namespace Shark
 				string[] t = dataRow.Split('\t');
 				m_Id = int.Parse(t[0]); 
 				m_FullPathName = t[1]; 
-				m_PanLevel = float.Parse(t[2]); 
-				m_Volume = float.Parse(t[3]); 
-				m_MinDistance = float.Parse(t[4]); 
+				m_PanLevel = float.Parse(t[2], CultureInfo.InvariantCulture); 
+				m_Volume = float.Parse(t[3], CultureInfo.InvariantCulture); 
+				m_MinDistance = float.Parse(t[4], CultureInfo.InvariantCulture); 
 				m_IsLoop = (t[5].ToUpper().Equals("TRUE") ? 1 : 0) != 0;
-				m_Delay = float.Parse(t[6]); 
-				m_FadeInTime = float.Parse(t[7]); 
-				m_FadeOutTime = float.Parse(t[8]); 
+				m_Delay = float.Parse(t[6], CultureInfo.InvariantCulture); 
+				m_FadeInTime = float.Parse(t[7], CultureInfo.InvariantCulture); 
+				m_FadeOutTime = float.Parse(t[8], CultureInfo.InvariantCulture); 
 				m_NextSoundId = int.Parse(t[9]); 
 				m_WaitTime = int.Parse(t[10]); 
 				m_IsSceneBGM = (t[11].ToUpper().Equals("TRUE") ? 1 : 0) != 0;
@@ -239,13 +240,13 @@ namespace Shark
 		{
 			string[] t = dataRow.Split('\t');
 			m_FullPathName = t[1]; 
-			m_PanLevel = float.Parse(t[2]); 
-			m_Volume = float.Parse(t[3]); 
-			m_MinDistance = float.Parse(t[4]); 
+			m_PanLevel = float.Parse(t[2], CultureInfo.InvariantCulture); 
+			m_Volume = float.Parse(t[3], CultureInfo.InvariantCulture); 
+			m_MinDistance = float.Parse(t[4], CultureInfo.InvariantCulture); 
 			m_IsLoop = (t[5].ToUpper().Equals("TRUE") ? 1 : 0) != 0;
-			m_Delay = float.Parse(t[6]); 
-			m_FadeInTime = float.Parse(t[7]); 
-			m_FadeOutTime = float.Parse(t[8]); 
+			m_Delay = float.Parse(t[6], CultureInfo.InvariantCulture); 
+			m_FadeInTime = float.Parse(t[7], CultureInfo.InvariantCulture); 
+			m_FadeOutTime = float.Parse(t[8], CultureInfo.InvariantCulture); 
 			m_NextSoundId = int.Parse(t[9]); 
 			m_WaitTime = int.Parse(t[10]); 
 			m_IsSceneBGM = (t[11].ToUpper().Equals("TRUE") ? 1 : 0) != 0;

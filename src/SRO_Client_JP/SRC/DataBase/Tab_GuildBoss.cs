@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Collections.Generic;
 namespace Shark
 {
@@ -141,9 +142,9 @@ namespace Shark
                 m_RoleBaseIDList.Add(int.Parse(arrStr[7]));
                 m_RoleBaseIDList.Add(int.Parse(arrStr[8]));
                 m_RoleBaseIDList.Add(int.Parse(arrStr[9]));
-                m_PosX = float.Parse(arrStr[10]);
-                m_PosZ = float.Parse(arrStr[11]);
-                m_FaceDirection = float.Parse(arrStr[12]);
+                m_PosX = float.Parse(arrStr[10], CultureInfo.InvariantCulture);
+                m_PosZ = float.Parse(arrStr[11], CultureInfo.InvariantCulture);
+                m_FaceDirection = float.Parse(arrStr[12], CultureInfo.InvariantCulture);
                 m_ShowItemIDList.Add(int.Parse(arrStr[13]));
                 m_ShowItemIDList.Add(int.Parse(arrStr[14]));
                 m_ShowItemIDList.Add(int.Parse(arrStr[15]));
@@ -198,9 +199,9 @@ namespace Shark
                 m_RoleBaseIDList.Add(int.Parse(arrStr[7]));
                 m_RoleBaseIDList.Add(int.Parse(arrStr[8]));
                 m_RoleBaseIDList.Add(int.Parse(arrStr[9]));
-                m_PosX = float.Parse(arrStr[10]);
-                m_PosZ = float.Parse(arrStr[11]);
-                m_FaceDirection = float.Parse(arrStr[12]);
+                m_PosX = float.Parse(arrStr[10], CultureInfo.InvariantCulture);
+                m_PosZ = float.Parse(arrStr[11], CultureInfo.InvariantCulture);
+                m_FaceDirection = float.Parse(arrStr[12], CultureInfo.InvariantCulture);
                 m_ShowItemIDList.Add(int.Parse(arrStr[13]));
                 m_ShowItemIDList.Add(int.Parse(arrStr[14]));
                 m_ShowItemIDList.Add(int.Parse(arrStr[15]));

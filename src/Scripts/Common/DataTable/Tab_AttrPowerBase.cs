@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 
 namespace Shark
 {
@@ -66,7 +67,7 @@ namespace Shark
             {
                 var columnStr = dataRow.Split('\t');
                 m_ID = int.Parse(columnStr[0]);
-                m_Ratio = float.Parse(columnStr[1]);
+                m_Ratio = float.Parse(columnStr[1], CultureInfo.InvariantCulture);
                 m_Model = int.Parse(columnStr[2]);
                 m_IsBasePercentAdd = columnStr[3].ToUpper().Equals("TRUE") ? true : false;
                 m_PowerType = int.Parse(columnStr[4]);
@@ -85,7 +86,7 @@ namespace Shark
         {
             var columnStr = dataRow.Split('\t');
             
-            m_Ratio = float.Parse(columnStr[1]);
+            m_Ratio = float.Parse(columnStr[1], CultureInfo.InvariantCulture);
             
             m_Model = int.Parse(columnStr[2]);
             

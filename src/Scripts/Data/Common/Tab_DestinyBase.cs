@@ -5,6 +5,7 @@
  * don't edit it.
  */
 using System.Collections.Generic;
+using System.Globalization;
 using UnityEngine;
 using Shark;
 
@@ -436,9 +437,9 @@ namespace Shark
 				m_GoldAttackIce = int.Parse(attr[18]);
 				m_GoldAttackFire = int.Parse(attr[19]);
 				m_SceneGroupPointId = int.Parse(attr[20]);
-				m_Scale = float.Parse(attr[21]);
-				m_RotateY = float.Parse(attr[22]);
-				m_OffsetY = float.Parse(attr[23]);
+				m_Scale = float.Parse(attr[21], CultureInfo.InvariantCulture);
+				m_RotateY = float.Parse(attr[22], CultureInfo.InvariantCulture);
+				m_OffsetY = float.Parse(attr[23], CultureInfo.InvariantCulture);
 				m_SystemBroadCastId = int.Parse(attr[24]);
 				m_PassiveSkillList.Add(int.Parse(attr[25]));
 				m_PassiveSkillList.Add(int.Parse(attr[26]));
@@ -484,9 +485,9 @@ namespace Shark
 			m_GoldAttackIce = int.Parse(attr[18]);
 			m_GoldAttackFire = int.Parse(attr[19]);
 			m_SceneGroupPointId = int.Parse(attr[20]);
-			m_Scale = float.Parse(attr[21]);
-			m_RotateY = float.Parse(attr[22]);
-			m_OffsetY = float.Parse(attr[23]);
+			m_Scale = float.Parse(attr[21], CultureInfo.InvariantCulture);
+			m_RotateY = float.Parse(attr[22], CultureInfo.InvariantCulture);
+			m_OffsetY = float.Parse(attr[23], CultureInfo.InvariantCulture);
 			m_SystemBroadCastId = int.Parse(attr[24]);
 			m_PassiveSkillList.Add(int.Parse(attr[25]));
 			m_PassiveSkillList.Add(int.Parse(attr[26]));

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using Shark;
 using ShareCacheData;
 
@@ -138,7 +139,7 @@ namespace Shark
                 string[] a = dataRow.Split('\t');
                               m_Id = int.Parse(a[0]);
 
-                      m_Size = float.Parse(a[1]);
+                      m_Size = float.Parse(a[1], CultureInfo.InvariantCulture);
 
                       m_RenderTextureSize = int.Parse(a[2]);
 
@@ -146,7 +147,7 @@ namespace Shark
 
                       m_ShadowColor = a[4];
 
-                      m_Alpha = float.Parse(a[5]);
+                      m_Alpha = float.Parse(a[5], CultureInfo.InvariantCulture);
                 mIsInit = true;
         }
 
@@ -170,7 +171,7 @@ namespace Shark
                 
 
 
-                      m_Size = float.Parse(a[1]);
+                      m_Size = float.Parse(a[1], CultureInfo.InvariantCulture);
 
                       m_RenderTextureSize = int.Parse(a[2]);
 
@@ -178,7 +179,7 @@ namespace Shark
 
                       m_ShadowColor = a[4];
 
-                      m_Alpha = float.Parse(a[5]);
+                      m_Alpha = float.Parse(a[5], CultureInfo.InvariantCulture);
                 mIsInit = true;
             dataRow = string.Empty;
         }

@@ -1,4 +1,5 @@
 using UnityEngine;
+using System.Globalization;
 using System.Collections.Generic;
 
 namespace Shark
@@ -93,25 +94,25 @@ namespace Shark
                 string[] tabRow = dataRow.Split('\t');
                 this.m_Id = int.Parse(tabRow[0]);
                 this.m_TimeList.Add(int.Parse(tabRow[1]));
-                this.m_SpeedXList.Add(float.Parse(tabRow[2]));
-                this.m_SpeedYList.Add(float.Parse(tabRow[3]));
-                this.m_SpeedZList.Add(float.Parse(tabRow[4]));
+                this.m_SpeedXList.Add(float.Parse(tabRow[2], CultureInfo.InvariantCulture));
+                this.m_SpeedYList.Add(float.Parse(tabRow[3], CultureInfo.InvariantCulture));
+                this.m_SpeedZList.Add(float.Parse(tabRow[4], CultureInfo.InvariantCulture));
                 this.m_TimeList.Add(int.Parse(tabRow[5]));
-                this.m_SpeedXList.Add(float.Parse(tabRow[6]));
-                this.m_SpeedYList.Add(float.Parse(tabRow[7]));
-                this.m_SpeedZList.Add(float.Parse(tabRow[8]));
+                this.m_SpeedXList.Add(float.Parse(tabRow[6], CultureInfo.InvariantCulture));
+                this.m_SpeedYList.Add(float.Parse(tabRow[7], CultureInfo.InvariantCulture));
+                this.m_SpeedZList.Add(float.Parse(tabRow[8], CultureInfo.InvariantCulture));
                 this.m_TimeList.Add(int.Parse(tabRow[9]));
-                this.m_SpeedXList.Add(float.Parse(tabRow[10]));
-                this.m_SpeedYList.Add(float.Parse(tabRow[11]));
-                this.m_SpeedZList.Add(float.Parse(tabRow[12]));
+                this.m_SpeedXList.Add(float.Parse(tabRow[10], CultureInfo.InvariantCulture));
+                this.m_SpeedYList.Add(float.Parse(tabRow[11], CultureInfo.InvariantCulture));
+                this.m_SpeedZList.Add(float.Parse(tabRow[12], CultureInfo.InvariantCulture));
                 this.m_TimeList.Add(int.Parse(tabRow[13]));
-                this.m_SpeedXList.Add(float.Parse(tabRow[14]));
-                this.m_SpeedYList.Add(float.Parse(tabRow[15]));
-                this.m_SpeedZList.Add(float.Parse(tabRow[16]));
+                this.m_SpeedXList.Add(float.Parse(tabRow[14], CultureInfo.InvariantCulture));
+                this.m_SpeedYList.Add(float.Parse(tabRow[15], CultureInfo.InvariantCulture));
+                this.m_SpeedZList.Add(float.Parse(tabRow[16], CultureInfo.InvariantCulture));
                 this.m_TimeList.Add(int.Parse(tabRow[17]));
-                this.m_SpeedXList.Add(float.Parse(tabRow[18]));
-                this.m_SpeedYList.Add(float.Parse(tabRow[19]));
-                this.m_SpeedZList.Add(float.Parse(tabRow[20]));
+                this.m_SpeedXList.Add(float.Parse(tabRow[18], CultureInfo.InvariantCulture));
+                this.m_SpeedYList.Add(float.Parse(tabRow[19], CultureInfo.InvariantCulture));
+                this.m_SpeedZList.Add(float.Parse(tabRow[20], CultureInfo.InvariantCulture));
                 mIsInit = true;
 			}
 		}
@@ -125,25 +126,25 @@ namespace Shark
 		{
             string[] tabRow = dataRow.Split('\t');
             this.m_TimeList.Add(int.Parse(tabRow[1]));
-            this.m_SpeedXList.Add(float.Parse(tabRow[2]));
-            this.m_SpeedYList.Add(float.Parse(tabRow[3]));
-            this.m_SpeedZList.Add(float.Parse(tabRow[4]));
+            this.m_SpeedXList.Add(float.Parse(tabRow[2], CultureInfo.InvariantCulture));
+            this.m_SpeedYList.Add(float.Parse(tabRow[3], CultureInfo.InvariantCulture));
+            this.m_SpeedZList.Add(float.Parse(tabRow[4], CultureInfo.InvariantCulture));
             this.m_TimeList.Add(int.Parse(tabRow[5]));
-            this.m_SpeedXList.Add(float.Parse(tabRow[6]));
-            this.m_SpeedYList.Add(float.Parse(tabRow[7]));
-            this.m_SpeedZList.Add(float.Parse(tabRow[8]));
+            this.m_SpeedXList.Add(float.Parse(tabRow[6], CultureInfo.InvariantCulture));
+            this.m_SpeedYList.Add(float.Parse(tabRow[7], CultureInfo.InvariantCulture));
+            this.m_SpeedZList.Add(float.Parse(tabRow[8], CultureInfo.InvariantCulture));
             this.m_TimeList.Add(int.Parse(tabRow[9]));
-            this.m_SpeedXList.Add(float.Parse(tabRow[10]));
-            this.m_SpeedYList.Add(float.Parse(tabRow[11]));
-            this.m_SpeedZList.Add(float.Parse(tabRow[12]));
+            this.m_SpeedXList.Add(float.Parse(tabRow[10], CultureInfo.InvariantCulture));
+            this.m_SpeedYList.Add(float.Parse(tabRow[11], CultureInfo.InvariantCulture));
+            this.m_SpeedZList.Add(float.Parse(tabRow[12], CultureInfo.InvariantCulture));
             this.m_TimeList.Add(int.Parse(tabRow[13]));
-            this.m_SpeedXList.Add(float.Parse(tabRow[14]));
-            this.m_SpeedYList.Add(float.Parse(tabRow[15]));
-            this.m_SpeedZList.Add(float.Parse(tabRow[16]));
+            this.m_SpeedXList.Add(float.Parse(tabRow[14], CultureInfo.InvariantCulture));
+            this.m_SpeedYList.Add(float.Parse(tabRow[15], CultureInfo.InvariantCulture));
+            this.m_SpeedZList.Add(float.Parse(tabRow[16], CultureInfo.InvariantCulture));
             this.m_TimeList.Add(int.Parse(tabRow[17]));
-            this.m_SpeedXList.Add(float.Parse(tabRow[18]));
-            this.m_SpeedYList.Add(float.Parse(tabRow[19]));
-            this.m_SpeedZList.Add(float.Parse(tabRow[20]));
+            this.m_SpeedXList.Add(float.Parse(tabRow[18], CultureInfo.InvariantCulture));
+            this.m_SpeedYList.Add(float.Parse(tabRow[19], CultureInfo.InvariantCulture));
+            this.m_SpeedZList.Add(float.Parse(tabRow[20], CultureInfo.InvariantCulture));
             mIsInit = true;
             dataRow = string.Empty;
 		}
@@ -599,9 +600,9 @@ namespace Shark
                 string[] tabRow = dataRow.Split('\t');
                 this.m_Id = int.Parse(tabRow[0]);
                 this.m_EffectId = int.Parse(tabRow[1]);
-                this.m_Duration = float.Parse(tabRow[2]);
-                this.m_Delay = float.Parse(tabRow[3]);
-                this.m_HeightRefix = float.Parse(tabRow[4]);
+                this.m_Duration = float.Parse(tabRow[2], CultureInfo.InvariantCulture);
+                this.m_Delay = float.Parse(tabRow[3], CultureInfo.InvariantCulture);
+                this.m_HeightRefix = float.Parse(tabRow[4], CultureInfo.InvariantCulture);
                 mIsInit = true;
 			}
 		}
@@ -615,9 +616,9 @@ namespace Shark
 		{
             string[] tabRow = dataRow.Split('\t');
             this.m_EffectId = int.Parse(tabRow[1]);
-            this.m_Duration = float.Parse(tabRow[2]);
-            this.m_Delay = float.Parse(tabRow[3]);
-            this.m_HeightRefix = float.Parse(tabRow[4]);
+            this.m_Duration = float.Parse(tabRow[2], CultureInfo.InvariantCulture);
+            this.m_Delay = float.Parse(tabRow[3], CultureInfo.InvariantCulture);
+            this.m_HeightRefix = float.Parse(tabRow[4], CultureInfo.InvariantCulture);
             mIsInit = true;
             dataRow = string.Empty;
 		}
@@ -690,14 +691,14 @@ namespace Shark
                 string[] tabRow = dataRow.Split('\t');
                 this.m_Id = int.Parse(tabRow[0]);
                 this.m_Type = int.Parse(tabRow[1]);
-                this.m_ParamList.Add(float.Parse(tabRow[2]));
-                this.m_ParamList.Add(float.Parse(tabRow[3]));
-                this.m_ParamList.Add(float.Parse(tabRow[4]));
-                this.m_ParamList.Add(float.Parse(tabRow[5]));
-                this.m_ParamList.Add(float.Parse(tabRow[6]));
-                this.m_ParamList.Add(float.Parse(tabRow[7]));
-                this.m_ParamList.Add(float.Parse(tabRow[8]));
-                this.m_ParamList.Add(float.Parse(tabRow[9]));
+                this.m_ParamList.Add(float.Parse(tabRow[2], CultureInfo.InvariantCulture));
+                this.m_ParamList.Add(float.Parse(tabRow[3], CultureInfo.InvariantCulture));
+                this.m_ParamList.Add(float.Parse(tabRow[4], CultureInfo.InvariantCulture));
+                this.m_ParamList.Add(float.Parse(tabRow[5], CultureInfo.InvariantCulture));
+                this.m_ParamList.Add(float.Parse(tabRow[6], CultureInfo.InvariantCulture));
+                this.m_ParamList.Add(float.Parse(tabRow[7], CultureInfo.InvariantCulture));
+                this.m_ParamList.Add(float.Parse(tabRow[8], CultureInfo.InvariantCulture));
+                this.m_ParamList.Add(float.Parse(tabRow[9], CultureInfo.InvariantCulture));
                 mIsInit = true;
 			}
 		}
@@ -711,14 +712,14 @@ namespace Shark
 		{
             string[] tabRow = dataRow.Split('\t');
             this.m_Type = int.Parse(tabRow[1]);
-            this.m_ParamList.Add(float.Parse(tabRow[2]));
-            this.m_ParamList.Add(float.Parse(tabRow[3]));
-            this.m_ParamList.Add(float.Parse(tabRow[4]));
-            this.m_ParamList.Add(float.Parse(tabRow[5]));
-            this.m_ParamList.Add(float.Parse(tabRow[6]));
-            this.m_ParamList.Add(float.Parse(tabRow[7]));
-            this.m_ParamList.Add(float.Parse(tabRow[8]));
-            this.m_ParamList.Add(float.Parse(tabRow[9]));
+            this.m_ParamList.Add(float.Parse(tabRow[2], CultureInfo.InvariantCulture));
+            this.m_ParamList.Add(float.Parse(tabRow[3], CultureInfo.InvariantCulture));
+            this.m_ParamList.Add(float.Parse(tabRow[4], CultureInfo.InvariantCulture));
+            this.m_ParamList.Add(float.Parse(tabRow[5], CultureInfo.InvariantCulture));
+            this.m_ParamList.Add(float.Parse(tabRow[6], CultureInfo.InvariantCulture));
+            this.m_ParamList.Add(float.Parse(tabRow[7], CultureInfo.InvariantCulture));
+            this.m_ParamList.Add(float.Parse(tabRow[8], CultureInfo.InvariantCulture));
+            this.m_ParamList.Add(float.Parse(tabRow[9], CultureInfo.InvariantCulture));
             mIsInit = true;
             dataRow = string.Empty;
 		}
@@ -1497,11 +1498,11 @@ namespace Shark
                 this.m_ResPath = tabRow[3];
                 this.m_AnimPath = tabRow[4];
                 this.m_HeadPic = tabRow[5];
-                this.m_ModelRadius = float.Parse(tabRow[6]);
-                this.m_ModelHeight = float.Parse(tabRow[7]);
-                this.m_HeadInfoHeight = float.Parse(tabRow[8]);
-                this.m_DamageInfoHeight = float.Parse(tabRow[9]);
-                this.m_Scale = float.Parse(tabRow[10]);
+                this.m_ModelRadius = float.Parse(tabRow[6], CultureInfo.InvariantCulture);
+                this.m_ModelHeight = float.Parse(tabRow[7], CultureInfo.InvariantCulture);
+                this.m_HeadInfoHeight = float.Parse(tabRow[8], CultureInfo.InvariantCulture);
+                this.m_DamageInfoHeight = float.Parse(tabRow[9], CultureInfo.InvariantCulture);
+                this.m_Scale = float.Parse(tabRow[10], CultureInfo.InvariantCulture);
                 this.m_ModelType = int.Parse(tabRow[11]);
                 this.m_DeyColorList.Add(int.Parse(tabRow[12]));
                 this.m_DeyColorList.Add(int.Parse(tabRow[13]));
@@ -1509,12 +1510,12 @@ namespace Shark
                 this.m_DeyColorList.Add(int.Parse(tabRow[15]));
                 this.m_DeyColorList.Add(int.Parse(tabRow[16]));
                 this.m_DeyColorList.Add(int.Parse(tabRow[17]));
-                this.m_FresnelPower = float.Parse(tabRow[18]);
-                this.m_FresnelSize = float.Parse(tabRow[19]);
+                this.m_FresnelPower = float.Parse(tabRow[18], CultureInfo.InvariantCulture);
+                this.m_FresnelSize = float.Parse(tabRow[19], CultureInfo.InvariantCulture);
                 this.m_FakeObjId = int.Parse(tabRow[20]);
-                this.m_CamZDis = float.Parse(tabRow[21]);
-                this.m_CamYDis = float.Parse(tabRow[22]);
-                this.m_CamYRota = float.Parse(tabRow[23]);
+                this.m_CamZDis = float.Parse(tabRow[21], CultureInfo.InvariantCulture);
+                this.m_CamYDis = float.Parse(tabRow[22], CultureInfo.InvariantCulture);
+                this.m_CamYRota = float.Parse(tabRow[23], CultureInfo.InvariantCulture);
                 this.m_CharAnimEffectIdList.Add(int.Parse(tabRow[24]));
                 this.m_CharAnimEffectIdList.Add(int.Parse(tabRow[25]));
                 this.m_CharAnimEffectIdList.Add(int.Parse(tabRow[26]));
@@ -1535,11 +1536,11 @@ namespace Shark
             this.m_ResPath = tabRow[3];
             this.m_AnimPath = tabRow[4];
             this.m_HeadPic = tabRow[5];
-            this.m_ModelRadius = float.Parse(tabRow[6]);
-            this.m_ModelHeight = float.Parse(tabRow[7]);
-            this.m_HeadInfoHeight = float.Parse(tabRow[8]);
-            this.m_DamageInfoHeight = float.Parse(tabRow[9]);
-            this.m_Scale = float.Parse(tabRow[10]);
+            this.m_ModelRadius = float.Parse(tabRow[6], CultureInfo.InvariantCulture);
+            this.m_ModelHeight = float.Parse(tabRow[7], CultureInfo.InvariantCulture);
+            this.m_HeadInfoHeight = float.Parse(tabRow[8], CultureInfo.InvariantCulture);
+            this.m_DamageInfoHeight = float.Parse(tabRow[9], CultureInfo.InvariantCulture);
+            this.m_Scale = float.Parse(tabRow[10], CultureInfo.InvariantCulture);
             this.m_ModelType = int.Parse(tabRow[11]);
             this.m_DeyColorList.Add(int.Parse(tabRow[12]));
             this.m_DeyColorList.Add(int.Parse(tabRow[13]));
@@ -1547,12 +1548,12 @@ namespace Shark
             this.m_DeyColorList.Add(int.Parse(tabRow[15]));
             this.m_DeyColorList.Add(int.Parse(tabRow[16]));
             this.m_DeyColorList.Add(int.Parse(tabRow[17]));
-            this.m_FresnelPower = float.Parse(tabRow[18]);
-            this.m_FresnelSize = float.Parse(tabRow[19]);
+            this.m_FresnelPower = float.Parse(tabRow[18], CultureInfo.InvariantCulture);
+            this.m_FresnelSize = float.Parse(tabRow[19], CultureInfo.InvariantCulture);
             this.m_FakeObjId = int.Parse(tabRow[20]);
-            this.m_CamZDis = float.Parse(tabRow[21]);
-            this.m_CamYDis = float.Parse(tabRow[22]);
-            this.m_CamYRota = float.Parse(tabRow[23]);
+            this.m_CamZDis = float.Parse(tabRow[21], CultureInfo.InvariantCulture);
+            this.m_CamYDis = float.Parse(tabRow[22], CultureInfo.InvariantCulture);
+            this.m_CamYRota = float.Parse(tabRow[23], CultureInfo.InvariantCulture);
             this.m_CharAnimEffectIdList.Add(int.Parse(tabRow[24]));
             this.m_CharAnimEffectIdList.Add(int.Parse(tabRow[25]));
             this.m_CharAnimEffectIdList.Add(int.Parse(tabRow[26]));

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 
 namespace Shark
 {
@@ -38,13 +39,13 @@ namespace Shark
 				string[] dataProperties = dataRow.Split('\t');
 			
 				m_Id = int.Parse(dataProperties[0]);
-				m_PosX = float.Parse(dataProperties[1]);
-				m_PosY = float.Parse(dataProperties[2]);
-				m_PosZ = float.Parse(dataProperties[3]);
-				m_XRotation = float.Parse(dataProperties[4]);
-				m_YRotation = float.Parse(dataProperties[5]);
-				m_ZRotation = float.Parse(dataProperties[6]);
-				m_Scale = float.Parse(dataProperties[7]);
+				m_PosX = float.Parse(dataProperties[1], CultureInfo.InvariantCulture);
+				m_PosY = float.Parse(dataProperties[2], CultureInfo.InvariantCulture);
+				m_PosZ = float.Parse(dataProperties[3], CultureInfo.InvariantCulture);
+				m_XRotation = float.Parse(dataProperties[4], CultureInfo.InvariantCulture);
+				m_YRotation = float.Parse(dataProperties[5], CultureInfo.InvariantCulture);
+				m_ZRotation = float.Parse(dataProperties[6], CultureInfo.InvariantCulture);
+				m_Scale = float.Parse(dataProperties[7], CultureInfo.InvariantCulture);
 				m_AnimationID = int.Parse(dataProperties[8]);
 				this.mIsInit = true;
 			}
@@ -57,13 +58,13 @@ namespace Shark
 		{
 			string[] dataProperties = dataRow.Split('\t');
 
-			m_PosX = float.Parse(dataProperties[1]);
-			m_PosY = float.Parse(dataProperties[2]);
-			m_PosZ = float.Parse(dataProperties[3]);
-			m_XRotation = float.Parse(dataProperties[4]);
-			m_YRotation = float.Parse(dataProperties[5]);
-			m_ZRotation = float.Parse(dataProperties[6]);
-			m_Scale = float.Parse(dataProperties[7]);
+			m_PosX = float.Parse(dataProperties[1], CultureInfo.InvariantCulture);
+			m_PosY = float.Parse(dataProperties[2], CultureInfo.InvariantCulture);
+			m_PosZ = float.Parse(dataProperties[3], CultureInfo.InvariantCulture);
+			m_XRotation = float.Parse(dataProperties[4], CultureInfo.InvariantCulture);
+			m_YRotation = float.Parse(dataProperties[5], CultureInfo.InvariantCulture);
+			m_ZRotation = float.Parse(dataProperties[6], CultureInfo.InvariantCulture);
+			m_Scale = float.Parse(dataProperties[7], CultureInfo.InvariantCulture);
 			m_AnimationID = int.Parse(dataProperties[8]);
 			this.mIsInit = true;
 			dataRow = string.Empty;

@@ -1,3 +1,4 @@
+using System.Globalization;
 namespace Shark
 {
     public class Tab_Vehicle : IDataUnit
@@ -123,7 +124,7 @@ namespace Shark
                 m_ScriptId = int.Parse(datas[7]);
                 m_CamXAngle = int.Parse(datas[8]);
                 m_CamYAngel = int.Parse(datas[9]);
-                m_CamDis = float.Parse(datas[10]);
+                m_CamDis = float.Parse(datas[10], CultureInfo.InvariantCulture);
                 mIsInit = true;
             }
         }
@@ -143,7 +144,7 @@ namespace Shark
             m_ScriptId = int.Parse(datas[7]);
             m_CamXAngle = int.Parse(datas[8]);
             m_CamYAngel = int.Parse(datas[9]);
-            m_CamDis = float.Parse(datas[10]);
+            m_CamDis = float.Parse(datas[10], CultureInfo.InvariantCulture);
             mIsInit = true;
             dataRow = string.Empty;
         }

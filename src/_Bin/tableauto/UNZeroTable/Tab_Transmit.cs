@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 
 namespace Shark
 {
@@ -118,14 +119,14 @@ namespace Shark
                 string[] strs = dataRow.Split('\t');
                 m_ID = int.Parse(strs[0]);
                 m_SceneId = int.Parse( strs[1]);
-                m_SrcPosX = float.Parse( strs[2]);
-                m_SrcPosZ = float.Parse( strs[3]);
-                m_DestPosX = float.Parse( strs[4]);
-                m_DestPosZ = float.Parse( strs[5]);
-                m_FaceDir = float.Parse( strs[6]);
-                m_Range = float.Parse( strs[7]);
-                m_SrcPosY = float.Parse( strs[8]);
-                m_DestPosY = float.Parse( strs[9]);
+                m_SrcPosX = float.Parse( strs[2], CultureInfo.InvariantCulture);
+                m_SrcPosZ = float.Parse( strs[3], CultureInfo.InvariantCulture);
+                m_DestPosX = float.Parse( strs[4], CultureInfo.InvariantCulture);
+                m_DestPosZ = float.Parse( strs[5], CultureInfo.InvariantCulture);
+                m_FaceDir = float.Parse( strs[6], CultureInfo.InvariantCulture);
+                m_Range = float.Parse( strs[7], CultureInfo.InvariantCulture);
+                m_SrcPosY = float.Parse( strs[8], CultureInfo.InvariantCulture);
+                m_DestPosY = float.Parse( strs[9], CultureInfo.InvariantCulture);
                 mIsInit = true;
             }
         }
@@ -139,14 +140,14 @@ namespace Shark
         {
             string[] strs = dataRow.Split('\t');
             m_SceneId = int.Parse( strs[1]);
-            m_SrcPosX = float.Parse( strs[2]);
-            m_SrcPosZ = float.Parse( strs[3]);
-            m_DestPosX = float.Parse( strs[4]);
-            m_DestPosZ = float.Parse( strs[5]);
-            m_FaceDir = float.Parse( strs[6]);
-            m_Range = float.Parse( strs[7]);
-            m_SrcPosY = float.Parse( strs[8]);
-            m_DestPosY = float.Parse( strs[9]);
+            m_SrcPosX = float.Parse( strs[2], CultureInfo.InvariantCulture);
+            m_SrcPosZ = float.Parse( strs[3], CultureInfo.InvariantCulture);
+            m_DestPosX = float.Parse( strs[4], CultureInfo.InvariantCulture);
+            m_DestPosZ = float.Parse( strs[5], CultureInfo.InvariantCulture);
+            m_FaceDir = float.Parse( strs[6], CultureInfo.InvariantCulture);
+            m_Range = float.Parse( strs[7], CultureInfo.InvariantCulture);
+            m_SrcPosY = float.Parse( strs[8], CultureInfo.InvariantCulture);
+            m_DestPosY = float.Parse( strs[9], CultureInfo.InvariantCulture);
             mIsInit = true;
             dataRow = string.Empty;
         }

@@ -1,3 +1,4 @@
+using System.Globalization;
 namespace Shark
 {
 	public class Tab_Animation:IDataUnit
@@ -199,7 +200,7 @@ namespace Shark
 				 m_Layer = int.Parse(str[2]);
 				 m_WrapMode = int.Parse(str[3]);
 				 m_ShakeId = int.Parse(str[4]);
-				 m_TransitTime = float.Parse(str[5]);
+				 m_TransitTime = float.Parse(str[5], CultureInfo.InvariantCulture);
 				 m_IsCanBreak = (str[6].ToUpper().Equals("TRUE")?1:0) != 0;
 				 m_StartEffectList.Add(int.Parse(str[7]));
 				 m_StartEffectList.Add(int.Parse(str[8]));
@@ -231,7 +232,7 @@ namespace Shark
 			 m_Layer = int.Parse(str[2]);
 			 m_WrapMode = int.Parse(str[3]);
 			 m_ShakeId = int.Parse(str[4]);
-			 m_TransitTime = float.Parse(str[5]);
+			 m_TransitTime = float.Parse(str[5], CultureInfo.InvariantCulture);
 			 m_IsCanBreak = (str[6].ToUpper().Equals("TRUE")?1:0) != 0;
 			 m_StartEffectList.Add(int.Parse(str[7]));
 			 m_StartEffectList.Add(int.Parse(str[8]));

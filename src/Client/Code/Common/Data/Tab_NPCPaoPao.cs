@@ -1,4 +1,5 @@
 using UnityEngine;
+using System.Globalization;
 using System;
 using System.Collections.Generic;
 using Shark;
@@ -49,7 +50,7 @@ namespace Shark
                 m_Id = int.Parse (temp [0]);
                 m_StrDescIdList.Add (int.Parse (temp [1]));
                 m_StrDescIdList.Add (int.Parse (temp [2]));
-                m_LeftTime = float.Parse (temp [3]);
+                m_LeftTime = float.Parse (temp [3], CultureInfo.InvariantCulture);
     
                 mIsInit = true;
             }
@@ -65,7 +66,7 @@ namespace Shark
             string[] temp = dataRow.Split('\t');
             m_StrDescIdList.Add (int.Parse (temp [1]));
             m_StrDescIdList.Add (int.Parse (temp [2]));
-            m_LeftTime = float.Parse (temp [3]);
+            m_LeftTime = float.Parse (temp [3], CultureInfo.InvariantCulture);
             mIsInit = true;
             dataRow = string.Empty;
         }

@@ -1,4 +1,5 @@
 using UnityEngine;
+using System.Globalization;
 using System;
 using Shark;
 
@@ -112,13 +113,13 @@ namespace Shark
                 string[] temp = dataRow.Split('\t');
     
                 m_Id = int.Parse (temp [0]);
-                m_PosX = float.Parse (temp [1]);
-                m_PosY = float.Parse (temp [2]);
-                m_PosZ = float.Parse (temp [3]);
-                m_XRotation = float.Parse (temp [4]);
-                m_YRotation = float.Parse (temp [5]);
-                m_ZRotation = float.Parse (temp [6]);
-                m_Scale = float.Parse (temp [7]);
+                m_PosX = float.Parse (temp [1], CultureInfo.InvariantCulture);
+                m_PosY = float.Parse (temp [2], CultureInfo.InvariantCulture);
+                m_PosZ = float.Parse (temp [3], CultureInfo.InvariantCulture);
+                m_XRotation = float.Parse (temp [4], CultureInfo.InvariantCulture);
+                m_YRotation = float.Parse (temp [5], CultureInfo.InvariantCulture);
+                m_ZRotation = float.Parse (temp [6], CultureInfo.InvariantCulture);
+                m_Scale = float.Parse (temp [7], CultureInfo.InvariantCulture);
                 m_AnimationID = int.Parse (temp [8]);
     
                 mIsInit = true;
@@ -133,13 +134,13 @@ namespace Shark
         private void Init()
         {
             string[] temp = dataRow.Split('\t');
-            m_PosX = float.Parse (temp [1]);
-            m_PosY = float.Parse (temp [2]);
-            m_PosZ = float.Parse (temp [3]);
-            m_XRotation = float.Parse (temp [4]);
-            m_YRotation = float.Parse (temp [5]);
-            m_ZRotation = float.Parse (temp [6]);
-            m_Scale = float.Parse (temp [7]);
+            m_PosX = float.Parse (temp [1], CultureInfo.InvariantCulture);
+            m_PosY = float.Parse (temp [2], CultureInfo.InvariantCulture);
+            m_PosZ = float.Parse (temp [3], CultureInfo.InvariantCulture);
+            m_XRotation = float.Parse (temp [4], CultureInfo.InvariantCulture);
+            m_YRotation = float.Parse (temp [5], CultureInfo.InvariantCulture);
+            m_ZRotation = float.Parse (temp [6], CultureInfo.InvariantCulture);
+            m_Scale = float.Parse (temp [7], CultureInfo.InvariantCulture);
             m_AnimationID = int.Parse (temp [8]);
             mIsInit = true;
             dataRow = string.Empty;

@@ -1,4 +1,5 @@
 using UnityEngine;
+using System.Globalization;
 using System;
 using Shark;
 
@@ -173,12 +174,12 @@ namespace Shark
                 m_BtnBgIconName = temp [4];
                 m_PhotoEffectName = temp [5];
                 m_BtnLabelColor = temp [6];
-                m_Temperature = float.Parse (temp [7]);
-                m_Tint = float.Parse (temp [8]);
-                m_HueShift = float.Parse (temp [9]);
-                m_Saturation = float.Parse (temp [10]);
-                m_Brightness = float.Parse (temp [11]);
-                m_Contrast = float.Parse (temp [12]);
+                m_Temperature = float.Parse (temp [7], CultureInfo.InvariantCulture);
+                m_Tint = float.Parse (temp [8], CultureInfo.InvariantCulture);
+                m_HueShift = float.Parse (temp [9], CultureInfo.InvariantCulture);
+                m_Saturation = float.Parse (temp [10], CultureInfo.InvariantCulture);
+                m_Brightness = float.Parse (temp [11], CultureInfo.InvariantCulture);
+                m_Contrast = float.Parse (temp [12], CultureInfo.InvariantCulture);
                 m_SortId = int.Parse (temp [13]);
     
                 mIsInit = true;
@@ -199,12 +200,12 @@ namespace Shark
             m_BtnBgIconName = temp [4];
             m_PhotoEffectName = temp [5];
             m_BtnLabelColor = temp [6];
-            m_Temperature = float.Parse (temp [7]);
-            m_Tint = float.Parse (temp [8]);
-            m_HueShift = float.Parse (temp [9]);
-            m_Saturation = float.Parse (temp [10]);
-            m_Brightness = float.Parse (temp [11]);
-            m_Contrast = float.Parse (temp [12]);
+            m_Temperature = float.Parse (temp [7], CultureInfo.InvariantCulture);
+            m_Tint = float.Parse (temp [8], CultureInfo.InvariantCulture);
+            m_HueShift = float.Parse (temp [9], CultureInfo.InvariantCulture);
+            m_Saturation = float.Parse (temp [10], CultureInfo.InvariantCulture);
+            m_Brightness = float.Parse (temp [11], CultureInfo.InvariantCulture);
+            m_Contrast = float.Parse (temp [12], CultureInfo.InvariantCulture);
             m_SortId = int.Parse (temp [13]);
             mIsInit = true;
             dataRow = string.Empty;

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 
 namespace Shark
 {
@@ -163,13 +164,13 @@ namespace Shark
             }
              string[] datas = dataRow.Split('\t');
 			m_DamageBoardTypeID = int.Parse(datas[0]);
-			m_OriginX = float.Parse(datas[1]);
-			m_OriginY = float.Parse(datas[2]);
-			m_FadeStartTime = float.Parse(datas[3]);
-			m_FadeDurationTime = float.Parse(datas[4]);
+			m_OriginX = float.Parse(datas[1], CultureInfo.InvariantCulture);
+			m_OriginY = float.Parse(datas[2], CultureInfo.InvariantCulture);
+			m_FadeStartTime = float.Parse(datas[3], CultureInfo.InvariantCulture);
+			m_FadeDurationTime = float.Parse(datas[4], CultureInfo.InvariantCulture);
 			m_TextColor = datas[5];
 			m_OutlineColor = datas[6];
-			m_TextSize = float.Parse(datas[7]);
+			m_TextSize = float.Parse(datas[7], CultureInfo.InvariantCulture);
 			m_MaxNum = int.Parse(datas[8]);
 			m_AnimaName = datas[9];
 			m_GradientTop = datas[10];
@@ -184,13 +185,13 @@ namespace Shark
         private void Init()
         {
             string[] datas = dataRow.Split('\t');
-			m_OriginX = float.Parse(datas[1]);
-			m_OriginY = float.Parse(datas[2]);
-			m_FadeStartTime = float.Parse(datas[3]);
-			m_FadeDurationTime = float.Parse(datas[4]);
+			m_OriginX = float.Parse(datas[1], CultureInfo.InvariantCulture);
+			m_OriginY = float.Parse(datas[2], CultureInfo.InvariantCulture);
+			m_FadeStartTime = float.Parse(datas[3], CultureInfo.InvariantCulture);
+			m_FadeDurationTime = float.Parse(datas[4], CultureInfo.InvariantCulture);
 			m_TextColor = datas[5];
 			m_OutlineColor = datas[6];
-			m_TextSize = float.Parse(datas[7]);
+			m_TextSize = float.Parse(datas[7], CultureInfo.InvariantCulture);
 			m_MaxNum = int.Parse(datas[8]);
 			m_AnimaName = datas[9];
 			m_GradientTop = datas[10];

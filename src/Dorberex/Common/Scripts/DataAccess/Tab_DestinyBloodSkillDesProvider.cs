@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Collections.Generic;
 
 namespace Shark
@@ -102,14 +103,14 @@ namespace Shark
 			m_Icon = datas[2];
 			m_MaxLevel = int.Parse(datas[3]);
 			m_StrDicID = int.Parse(datas[4]);
-			m_BasicValueList.Add(float.Parse(datas[5]));
-			m_DescParamList.Add(float.Parse(datas[6]));
-			m_BasicValueList.Add(float.Parse(datas[7]));
-			m_DescParamList.Add(float.Parse(datas[8]));
-			m_BasicValueList.Add(float.Parse(datas[9]));
-			m_DescParamList.Add(float.Parse(datas[10]));
-			m_BasicValueList.Add(float.Parse(datas[11]));
-			m_DescParamList.Add(float.Parse(datas[12]));
+			m_BasicValueList.Add(float.Parse(datas[5], CultureInfo.InvariantCulture));
+			m_DescParamList.Add(float.Parse(datas[6], CultureInfo.InvariantCulture));
+			m_BasicValueList.Add(float.Parse(datas[7], CultureInfo.InvariantCulture));
+			m_DescParamList.Add(float.Parse(datas[8], CultureInfo.InvariantCulture));
+			m_BasicValueList.Add(float.Parse(datas[9], CultureInfo.InvariantCulture));
+			m_DescParamList.Add(float.Parse(datas[10], CultureInfo.InvariantCulture));
+			m_BasicValueList.Add(float.Parse(datas[11], CultureInfo.InvariantCulture));
+			m_DescParamList.Add(float.Parse(datas[12], CultureInfo.InvariantCulture));
 			mIsInit = true;
         }
 
@@ -123,14 +124,14 @@ namespace Shark
 			m_Icon = datas[2];
 			m_MaxLevel = int.Parse(datas[3]);
 			m_StrDicID = int.Parse(datas[4]);
-			m_BasicValueList.Add(float.Parse(datas[5]));
-			m_DescParamList.Add(float.Parse(datas[6]));
-			m_BasicValueList.Add(float.Parse(datas[7]));
-			m_DescParamList.Add(float.Parse(datas[8]));
-			m_BasicValueList.Add(float.Parse(datas[9]));
-			m_DescParamList.Add(float.Parse(datas[10]));
-			m_BasicValueList.Add(float.Parse(datas[11]));
-			m_DescParamList.Add(float.Parse(datas[12]));
+			m_BasicValueList.Add(float.Parse(datas[5], CultureInfo.InvariantCulture));
+			m_DescParamList.Add(float.Parse(datas[6], CultureInfo.InvariantCulture));
+			m_BasicValueList.Add(float.Parse(datas[7], CultureInfo.InvariantCulture));
+			m_DescParamList.Add(float.Parse(datas[8], CultureInfo.InvariantCulture));
+			m_BasicValueList.Add(float.Parse(datas[9], CultureInfo.InvariantCulture));
+			m_DescParamList.Add(float.Parse(datas[10], CultureInfo.InvariantCulture));
+			m_BasicValueList.Add(float.Parse(datas[11], CultureInfo.InvariantCulture));
+			m_DescParamList.Add(float.Parse(datas[12], CultureInfo.InvariantCulture));
 			mIsInit = true;
             dataRow = string.Empty;
         }

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Collections.Generic;
 namespace Shark
 {	
@@ -416,7 +417,7 @@ namespace Shark
 			m_IsThrough = values[32].ToUpper().Equals("TRUE") ? true : false;
 			m_IsXiuXian = values[33].ToUpper().Equals("TRUE") ? true : false;
 			m_IsStatistics = int.Parse(values[34]);
-			m_LogicRadius = float.Parse(values[35]);
+			m_LogicRadius = float.Parse(values[35], CultureInfo.InvariantCulture);
 			m_WorldBossType = int.Parse(values[36]);
 			m_ScriptsId = int.Parse(values[37]);
 			m_ScenePoint = int.Parse(values[38]);
@@ -465,7 +466,7 @@ namespace Shark
 			m_IsThrough = values[32].ToUpper().Equals("TRUE") ? true : false;
 			m_IsXiuXian = values[33].ToUpper().Equals("TRUE") ? true : false;
 			m_IsStatistics = int.Parse(values[34]);
-			m_LogicRadius = float.Parse(values[35]);
+			m_LogicRadius = float.Parse(values[35], CultureInfo.InvariantCulture);
 			m_WorldBossType = int.Parse(values[36]);
 			m_ScriptsId = int.Parse(values[37]);
 			m_ScenePoint = int.Parse(values[38]);

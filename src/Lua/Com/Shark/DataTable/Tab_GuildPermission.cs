@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Collections.Generic;
 namespace Shark
 {
@@ -94,7 +95,7 @@ namespace Shark
                 m_PermissionList.Add(splitStr[21].ToUpper().Equals("TRUE"));
                 m_PermissionList.Add(splitStr[22].ToUpper().Equals("TRUE"));
                 m_PermissionList.Add(splitStr[23].ToUpper().Equals("TRUE"));
-                m_DividendRate=  Single.Parse(splitStr[24]);
+                m_DividendRate=  Single.Parse(splitStr[24], CultureInfo.InvariantCulture);
 
                 mIsInit = true;
             }
@@ -134,7 +135,7 @@ namespace Shark
                 m_PermissionList.Add(splitStr[21].ToUpper().Equals("TRUE"));
                 m_PermissionList.Add(splitStr[22].ToUpper().Equals("TRUE"));
                 m_PermissionList.Add(splitStr[23].ToUpper().Equals("TRUE"));
-                m_DividendRate=  Single.Parse(splitStr[24]);
+                m_DividendRate=  Single.Parse(splitStr[24], CultureInfo.InvariantCulture);
             mIsInit = true;
             dataRow = string.Empty;
         }

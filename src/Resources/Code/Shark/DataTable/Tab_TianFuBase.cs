@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Collections.Generic;
 
 namespace Shark
@@ -266,15 +267,15 @@ namespace Shark
 				
 				m_StrDescId = int.Parse(var[16]);
 				
-				m_DescParamList.Add(float.Parse(var[17]));
+				m_DescParamList.Add(float.Parse(var[17], CultureInfo.InvariantCulture));
 				
-				m_DescParamList.Add(float.Parse(var[18]));
+				m_DescParamList.Add(float.Parse(var[18], CultureInfo.InvariantCulture));
 				
-				m_DescParamList.Add(float.Parse(var[19]));
+				m_DescParamList.Add(float.Parse(var[19], CultureInfo.InvariantCulture));
 				
-				m_DescParamList.Add(float.Parse(var[20]));
+				m_DescParamList.Add(float.Parse(var[20], CultureInfo.InvariantCulture));
 				
-				m_DescParamList.Add(float.Parse(var[21]));
+				m_DescParamList.Add(float.Parse(var[21], CultureInfo.InvariantCulture));
 				
 
 				mIsInit = true;
@@ -335,15 +336,15 @@ namespace Shark
 			
 			m_StrDescId = int.Parse(var[16]);
 			
-			m_DescParamList.Add(float.Parse(var[17]));
+			m_DescParamList.Add(float.Parse(var[17], CultureInfo.InvariantCulture));
 			
-			m_DescParamList.Add(float.Parse(var[18]));
+			m_DescParamList.Add(float.Parse(var[18], CultureInfo.InvariantCulture));
 			
-			m_DescParamList.Add(float.Parse(var[19]));
+			m_DescParamList.Add(float.Parse(var[19], CultureInfo.InvariantCulture));
 			
-			m_DescParamList.Add(float.Parse(var[20]));
+			m_DescParamList.Add(float.Parse(var[20], CultureInfo.InvariantCulture));
 			
-			m_DescParamList.Add(float.Parse(var[21]));
+			m_DescParamList.Add(float.Parse(var[21], CultureInfo.InvariantCulture));
 			
 
 			mIsInit = true;

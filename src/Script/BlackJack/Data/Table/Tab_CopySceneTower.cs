@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using UnityEngine;
 using System.Collections.Generic;
 
@@ -164,15 +165,15 @@ namespace Shark
             m_MonsterIDList.Add(int.Parse(dataRowValues[8]));
             m_MonsterPosXList.Add(int.Parse(dataRowValues[9]));
             m_MonsterPosZList.Add(int.Parse(dataRowValues[10]));
-            m_MonsterRotationList.Add(float.Parse(dataRowValues[11]));
+            m_MonsterRotationList.Add(float.Parse(dataRowValues[11], CultureInfo.InvariantCulture));
             m_MonsterIDList.Add(int.Parse(dataRowValues[12]));
             m_MonsterPosXList.Add(int.Parse(dataRowValues[13]));
             m_MonsterPosZList.Add(int.Parse(dataRowValues[14]));
-            m_MonsterRotationList.Add(float.Parse(dataRowValues[15]));
+            m_MonsterRotationList.Add(float.Parse(dataRowValues[15], CultureInfo.InvariantCulture));
             m_MonsterIDList.Add(int.Parse(dataRowValues[16]));
             m_MonsterPosXList.Add(int.Parse(dataRowValues[17]));
             m_MonsterPosZList.Add(int.Parse(dataRowValues[18]));
-            m_MonsterRotationList.Add(float.Parse(dataRowValues[19]));
+            m_MonsterRotationList.Add(float.Parse(dataRowValues[19], CultureInfo.InvariantCulture));
             m_MonsterIDList.Add(int.Parse(dataRowValues[20]));
             m_MonsterPosXList.Add(int.Parse(dataRowValues[21]));
             m_MonsterPosZList.Add(int.Parse(dataRowValues[22]));
@@ -216,15 +217,15 @@ namespace Shark
 			m_MonsterIDList.Add(int.Parse(dataRowValues[8]));
 			m_MonsterPosXList.Add(int.Parse(dataRowValues[9]));
 			m_MonsterPosZList.Add(int.Parse(dataRowValues[10]));
-			m_MonsterRotationList.Add(float.Parse(dataRowValues[11]));
+			m_MonsterRotationList.Add(float.Parse(dataRowValues[11], CultureInfo.InvariantCulture));
 			m_MonsterIDList.Add(int.Parse(dataRowValues[12]));
 			m_MonsterPosXList.Add(int.Parse(dataRowValues[13]));
 			m_MonsterPosZList.Add(int.Parse(dataRowValues[14]));
-			m_MonsterRotationList.Add(float.Parse(dataRowValues[15]));
+			m_MonsterRotationList.Add(float.Parse(dataRowValues[15], CultureInfo.InvariantCulture));
 			m_MonsterIDList.Add(int.Parse(dataRowValues[16]));
 			m_MonsterPosXList.Add(int.Parse(dataRowValues[17]));
 			m_MonsterPosZList.Add(int.Parse(dataRowValues[18]));
-			m_MonsterRotationList.Add(float.Parse(dataRowValues[19]));
+			m_MonsterRotationList.Add(float.Parse(dataRowValues[19], CultureInfo.InvariantCulture));
 			m_MonsterIDList.Add(int.Parse(dataRowValues[20]));
 			m_MonsterPosXList.Add(int.Parse(dataRowValues[21]));
 			m_MonsterPosZList.Add(int.Parse(dataRowValues[22]));

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 
 namespace Shark
 {
@@ -81,9 +82,9 @@ namespace Shark
                 m_Id = int.Parse(val[0]);
                         m_SceneId = int.Parse(val[1]);
                 m_RoleBaseId = int.Parse(val[2]);
-                m_PosX = float.Parse(val[3]);
-                m_PosZ = float.Parse(val[4]);
-                m_FaceDir = float.Parse(val[5]);
+                m_PosX = float.Parse(val[3], CultureInfo.InvariantCulture);
+                m_PosZ = float.Parse(val[4], CultureInfo.InvariantCulture);
+                m_FaceDir = float.Parse(val[5], CultureInfo.InvariantCulture);
                 m_RefreshType = int.Parse(val[6]);
                 m_RefreshTime = int.Parse(val[7]);
                 m_ExistTime = int.Parse(val[8]);
@@ -111,9 +112,9 @@ namespace Shark
 
                         m_SceneId = int.Parse(val[1]);
                 m_RoleBaseId = int.Parse(val[2]);
-                m_PosX = float.Parse(val[3]);
-                m_PosZ = float.Parse(val[4]);
-                m_FaceDir = float.Parse(val[5]);
+                m_PosX = float.Parse(val[3], CultureInfo.InvariantCulture);
+                m_PosZ = float.Parse(val[4], CultureInfo.InvariantCulture);
+                m_FaceDir = float.Parse(val[5], CultureInfo.InvariantCulture);
                 m_RefreshType = int.Parse(val[6]);
                 m_RefreshTime = int.Parse(val[7]);
                 m_ExistTime = int.Parse(val[8]);

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 
 namespace Shark
 {
@@ -56,9 +57,9 @@ namespace Shark
                 string[] val = dataRow.Split('\t');
                 m_Id = int.Parse(val[0]);
                         m_SceneId = int.Parse(val[1]);
-                m_PosX = float.Parse(val[2]);
-                m_PosZ = float.Parse(val[3]);
-                m_Radius = float.Parse(val[4]);
+                m_PosX = float.Parse(val[2], CultureInfo.InvariantCulture);
+                m_PosZ = float.Parse(val[3], CultureInfo.InvariantCulture);
+                m_Radius = float.Parse(val[4], CultureInfo.InvariantCulture);
  
                 mIsInit = true;
             }
@@ -82,9 +83,9 @@ namespace Shark
             string[] val = dataRow.Split('\t');
 
                         m_SceneId = int.Parse(val[1]);
-                m_PosX = float.Parse(val[2]);
-                m_PosZ = float.Parse(val[3]);
-                m_Radius = float.Parse(val[4]);
+                m_PosX = float.Parse(val[2], CultureInfo.InvariantCulture);
+                m_PosZ = float.Parse(val[3], CultureInfo.InvariantCulture);
+                m_Radius = float.Parse(val[4], CultureInfo.InvariantCulture);
  
             mIsInit = true;
             this.dataRow = string.Empty;

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 
 namespace Shark
 {
@@ -93,11 +94,11 @@ namespace Shark
             
             m_GroupPointID = int.Parse(args[3]);
             
-            m_PosX = float.Parse(args[4]);
+            m_PosX = float.Parse(args[4], CultureInfo.InvariantCulture);
             
-            m_PosZ = float.Parse(args[5]);
+            m_PosZ = float.Parse(args[5], CultureInfo.InvariantCulture);
             
-            m_FaceDirection = float.Parse(args[6]);
+            m_FaceDirection = float.Parse(args[6], CultureInfo.InvariantCulture);
             
             mIsInit = true;
         }
@@ -117,11 +118,11 @@ namespace Shark
             
             m_GroupPointID = int.Parse(args[3]);
             
-            m_PosX = float.Parse(args[4]);
+            m_PosX = float.Parse(args[4], CultureInfo.InvariantCulture);
             
-            m_PosZ = float.Parse(args[5]);
+            m_PosZ = float.Parse(args[5], CultureInfo.InvariantCulture);
             
-            m_FaceDirection = float.Parse(args[6]);
+            m_FaceDirection = float.Parse(args[6], CultureInfo.InvariantCulture);
             
             mIsInit = true;
             dataRow = string.Empty;

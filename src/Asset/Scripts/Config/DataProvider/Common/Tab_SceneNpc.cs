@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 
 namespace Shark
 {
@@ -137,11 +138,11 @@ namespace Shark
             
             m_DataID = int.Parse(args[3]);
             
-            m_PosX = float.Parse(args[4]);
+            m_PosX = float.Parse(args[4], CultureInfo.InvariantCulture);
             
-            m_PosZ = float.Parse(args[5]);
+            m_PosZ = float.Parse(args[5], CultureInfo.InvariantCulture);
             
-            m_FaceDirection = float.Parse(args[6]);
+            m_FaceDirection = float.Parse(args[6], CultureInfo.InvariantCulture);
             
             m_GroupID = int.Parse(args[7]);
             
@@ -149,7 +150,7 @@ namespace Shark
             
             m_PatrolId = int.Parse(args[9]);
             
-            m_PosY = float.Parse(args[10]);
+            m_PosY = float.Parse(args[10], CultureInfo.InvariantCulture);
             
             mIsInit = true;
         }
@@ -169,11 +170,11 @@ namespace Shark
             
             m_DataID = int.Parse(args[3]);
             
-            m_PosX = float.Parse(args[4]);
+            m_PosX = float.Parse(args[4], CultureInfo.InvariantCulture);
             
-            m_PosZ = float.Parse(args[5]);
+            m_PosZ = float.Parse(args[5], CultureInfo.InvariantCulture);
             
-            m_FaceDirection = float.Parse(args[6]);
+            m_FaceDirection = float.Parse(args[6], CultureInfo.InvariantCulture);
             
             m_GroupID = int.Parse(args[7]);
             
@@ -181,7 +182,7 @@ namespace Shark
             
             m_PatrolId = int.Parse(args[9]);
             
-            m_PosY = float.Parse(args[10]);
+            m_PosY = float.Parse(args[10], CultureInfo.InvariantCulture);
             
             mIsInit = true;
             dataRow = string.Empty;

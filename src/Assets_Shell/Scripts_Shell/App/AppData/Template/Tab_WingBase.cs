@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using UnityEngine;
 using Cyrivan;
 
@@ -287,8 +288,8 @@ this.m_Attribute2ID = Int32.Parse(data[14]);
 this.m_Attribute2Value = Int32.Parse(data[15]);
 this.m_WingPowerMax = Int32.Parse(data[16]);
 this.m_WingPowerRecover = Int32.Parse(data[17]);
-this.m_FlySpeed = float.Parse(data[18]);
-this.m_QuickenFlySpeed = float.Parse(data[19]);
+this.m_FlySpeed = float.Parse(data[18], CultureInfo.InvariantCulture);
+this.m_QuickenFlySpeed = float.Parse(data[19], CultureInfo.InvariantCulture);
 this.m_AdvancedExp = Int32.Parse(data[20]);
 this.mIsInit = true;
         }
@@ -304,7 +305,7 @@ this.mIsInit = true;
         private void Init()
         {
             string[] data = dataRow.Split('\t');
-            m_Name = data[1];m_StateLevel = Int32.Parse(data[2]);m_FloorLevel = Int32.Parse(data[3]);m_IsBreak = data[4].ToUpper().Equals("TRUE") ? true : false;m_LevelLimit = Int32.Parse(data[5]);m_PayItemID = Int32.Parse(data[6]);m_PayItem = Int32.Parse(data[7]);m_BreakItemID = Int32.Parse(data[8]);m_BreakItem = Int32.Parse(data[9]);m_Attribute0ID = Int32.Parse(data[10]);m_Attribute0Value = Int32.Parse(data[11]);m_Attribute1ID = Int32.Parse(data[12]);m_Attribute1Value = Int32.Parse(data[13]);m_Attribute2ID = Int32.Parse(data[14]);m_Attribute2Value = Int32.Parse(data[15]);m_WingPowerMax = Int32.Parse(data[16]);m_WingPowerRecover = Int32.Parse(data[17]);m_FlySpeed = float.Parse(data[18]);m_QuickenFlySpeed = float.Parse(data[19]);m_AdvancedExp = Int32.Parse(data[20]);
+            m_Name = data[1];m_StateLevel = Int32.Parse(data[2]);m_FloorLevel = Int32.Parse(data[3]);m_IsBreak = data[4].ToUpper().Equals("TRUE") ? true : false;m_LevelLimit = Int32.Parse(data[5]);m_PayItemID = Int32.Parse(data[6]);m_PayItem = Int32.Parse(data[7]);m_BreakItemID = Int32.Parse(data[8]);m_BreakItem = Int32.Parse(data[9]);m_Attribute0ID = Int32.Parse(data[10]);m_Attribute0Value = Int32.Parse(data[11]);m_Attribute1ID = Int32.Parse(data[12]);m_Attribute1Value = Int32.Parse(data[13]);m_Attribute2ID = Int32.Parse(data[14]);m_Attribute2Value = Int32.Parse(data[15]);m_WingPowerMax = Int32.Parse(data[16]);m_WingPowerRecover = Int32.Parse(data[17]);m_FlySpeed = float.Parse(data[18], CultureInfo.InvariantCulture);m_QuickenFlySpeed = float.Parse(data[19], CultureInfo.InvariantCulture);m_AdvancedExp = Int32.Parse(data[20]);
             mIsInit = true;
             dataRow = string.Empty;
         }

@@ -1,3 +1,4 @@
+using System.Globalization;
 namespace Shark 
 {
 	public class Tab_XingYunBlessing : IDataUnit
@@ -197,7 +198,7 @@ namespace Shark
 				 m_RewardID = int.Parse(proto[2]);
 				 m_RewardNum = int.Parse(proto[3]);
 				 m_SpecialEventType = int.Parse(proto[4]);
-				 m_SpecialEventParam = float.Parse(proto[5]);
+				 m_SpecialEventParam = float.Parse(proto[5], CultureInfo.InvariantCulture);
 				 m_BuffID = int.Parse(proto[6]);
 				 m_BufDescId = int.Parse(proto[7]);
 				 m_EventWeights = int.Parse(proto[8]);
@@ -222,7 +223,7 @@ namespace Shark
 				 m_RewardID = int.Parse(proto[2]);
 				 m_RewardNum = int.Parse(proto[3]);
 				 m_SpecialEventType = int.Parse(proto[4]);
-				 m_SpecialEventParam = float.Parse(proto[5]);
+				 m_SpecialEventParam = float.Parse(proto[5], CultureInfo.InvariantCulture);
 				 m_BuffID = int.Parse(proto[6]);
 				 m_BufDescId = int.Parse(proto[7]);
 				 m_EventWeights = int.Parse(proto[8]);

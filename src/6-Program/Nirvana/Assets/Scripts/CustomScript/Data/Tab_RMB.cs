@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Collections.Generic;
 
 namespace Shark
@@ -584,7 +585,7 @@ public class Tab_RMB : IDataUnit
 			m_Name = valueArray[3];
 			m_PriceSDK  = int.Parse(valueArray[4]);
 			m_Price  = int.Parse(valueArray[5]);
-			m_PriceUS  = float.Parse(valueArray[6]);
+			m_PriceUS  = float.Parse(valueArray[6], CultureInfo.InvariantCulture);
 			m_CostTianYu  = int.Parse(valueArray[7]);
 			m_PlatformProductId = valueArray[8];
 			m_AOSProductId = valueArray[9];
@@ -652,7 +653,7 @@ public class Tab_RMB : IDataUnit
 		m_Name = valueArray[3];
 		m_PriceSDK  = int.Parse(valueArray[4]);
 		m_Price  = int.Parse(valueArray[5]);
-		m_PriceUS  = float.Parse(valueArray[6]);
+		m_PriceUS  = float.Parse(valueArray[6], CultureInfo.InvariantCulture);
 		m_CostTianYu  = int.Parse(valueArray[7]);
 		m_PlatformProductId = valueArray[8];
 		m_AOSProductId = valueArray[9];

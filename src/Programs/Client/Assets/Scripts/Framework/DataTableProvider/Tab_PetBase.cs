@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Globalization;
 namespace Shark
 {
     public class Tab_PetBase : IDataUnit
@@ -258,7 +259,7 @@ namespace Shark
                 m_HpMax = int.Parse(temp[5]);
                 m_PMAttack = int.Parse(temp[6]);
                 m_PMDefence = int.Parse(temp[7]);
-                m_Speed = float.Parse(temp[8]);
+                m_Speed = float.Parse(temp[8], CultureInfo.InvariantCulture);
                 m_ItemID = int.Parse(temp[9]);
                 m_MoneyType = int.Parse(temp[10]);
                 m_QuickItemCount = int.Parse(temp[11]);
@@ -302,7 +303,7 @@ namespace Shark
                 m_HpMax = int.Parse(temp[5]);
                 m_PMAttack = int.Parse(temp[6]);
                 m_PMDefence = int.Parse(temp[7]);
-                m_Speed = float.Parse(temp[8]);
+                m_Speed = float.Parse(temp[8], CultureInfo.InvariantCulture);
                 m_ItemID = int.Parse(temp[9]);
                 m_MoneyType = int.Parse(temp[10]);
                 m_QuickItemCount = int.Parse(temp[11]);
