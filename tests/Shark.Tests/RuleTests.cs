@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Reflection;
 using Xunit;
@@ -73,6 +74,45 @@ namespace Shark.Tests
             }
             Assert.Equal(749, tables.Count);
             Assert.Empty(mismatches);
+        }
+
+        [Fact]
+        public void StarmapSectionReadsItsSixtyFourStarmapsAndThenItsGrid()
+        {
+            // Column i holds i: seven leading columns, 64 star maps, then the grid type and name.
+            Dictionary<string, string> read = LoadRow(typeof(Tab_StarmapSection), string.Join("\t", Enumerable.Range(1, 73)), false);
+            Assert.Equal(Show(Enumerable.Range(8, 64)), read["StarmapList"]);
+            Assert.Equal("72", read["MainGridType"]);
+            Assert.Equal("73", read["MainGridName"]);
+        }
+
+        [Fact]
+        public void DecimalsWithAPointReadTheSameOnADeviceWhoseCultureWritesAComma()
+        {
+            var shakes = DataInstance<Tab_ShakeCamera>.Instance;
+            CultureInfo device = CultureInfo.CurrentCulture;
+            CultureInfo comma = (CultureInfo)CultureInfo.InvariantCulture.Clone();
+            comma.NumberFormat.NumberDecimalSeparator = ",";
+            comma.NumberFormat.NumberGroupSeparator = ".";
+            CultureInfo.CurrentCulture = comma;
+            try
+            {
+                foreach (bool delay in new[] { false, true })
+                {
+                    DataProvider.IsDelayLoad = delay;
+                    shakes.Load("1\t3\t0.25\t1.5\t0\t0.5\t2.75\t9\n");
+                    Tab_ShakeCamera shake = shakes.GetDataById(1);
+                    Assert.Equal(new[] { 0.25f, 1.5f, 0.5f, 2.75f }, new[] { shake.ShakeInterval, shake.ShakePower, shake.ReduceFactor, shake.Delay });
+                    shakes.GetData().Clear();
+                }
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = device;
+                DataProvider.IsDelayLoad = false;
+                shakes.GetData().Clear();
+                shakes.ListData.Clear();
+            }
         }
 
         [Fact]
