@@ -75,20 +75,20 @@ namespace Shark
 				m_ID = int.Parse(dataRow.Substring(0, dataRow.IndexOf('\t')));
 				return;
 			}
-			string[] _container1544 = dataRow.Split('\t');
-			m_ID = int.Parse(_container1544[0]);
-			m_Attack = int.Parse(_container1544[1]);
-			m_CombatPower = int.Parse(_container1544[2]);
-			m_CostItemId = int.Parse(_container1544[3]);
-			m_CostItemCount = int.Parse(_container1544[4]);
-			m_AttrIdList.Add(int.Parse(_container1544[5]));
-			m_AttrValueList.Add(int.Parse(_container1544[6]));
-			m_AttrIdList.Add(int.Parse(_container1544[7]));
-			m_AttrValueList.Add(int.Parse(_container1544[8]));
-			m_AttrIdList.Add(int.Parse(_container1544[9]));
-			m_AttrValueList.Add(int.Parse(_container1544[10]));
-			m_AttrIdList.Add(int.Parse(_container1544[11]));
-			m_AttrValueList.Add(int.Parse(_container1544[12]));
+			string[] values = dataRow.Split('\t');
+			m_ID = int.Parse(values[0]);
+			m_Attack = int.Parse(values[1]);
+			m_CombatPower = int.Parse(values[2]);
+			m_CostItemId = int.Parse(values[3]);
+			m_CostItemCount = int.Parse(values[4]);
+			m_AttrIdList.Add(int.Parse(values[5]));
+			m_AttrValueList.Add(int.Parse(values[6]));
+			m_AttrIdList.Add(int.Parse(values[7]));
+			m_AttrValueList.Add(int.Parse(values[8]));
+			m_AttrIdList.Add(int.Parse(values[9]));
+			m_AttrValueList.Add(int.Parse(values[10]));
+			m_AttrIdList.Add(int.Parse(values[11]));
+			m_AttrValueList.Add(int.Parse(values[12]));
 			mIsInit = true;
 		}
 
@@ -100,19 +100,19 @@ namespace Shark
 
 		private void Init()
 		{
-			string[] _container1544 = dataRow.Split('\t');
-			m_Attack = int.Parse(_container1544[1]);
-			m_CombatPower = int.Parse(_container1544[2]);
-			m_CostItemId = int.Parse(_container1544[3]);
-			m_CostItemCount = int.Parse(_container1544[4]);
-			m_AttrIdList.Add(int.Parse(_container1544[5]));
-			m_AttrValueList.Add(int.Parse(_container1544[6]));
-			m_AttrIdList.Add(int.Parse(_container1544[7]));
-			m_AttrValueList.Add(int.Parse(_container1544[8]));
-			m_AttrIdList.Add(int.Parse(_container1544[9]));
-			m_AttrValueList.Add(int.Parse(_container1544[10]));
-			m_AttrIdList.Add(int.Parse(_container1544[11]));
-			m_AttrValueList.Add(int.Parse(_container1544[12]));
+			string[] values = dataRow.Split('\t');
+			m_Attack = int.Parse(values[1]);
+			m_CombatPower = int.Parse(values[2]);
+			m_CostItemId = int.Parse(values[3]);
+			m_CostItemCount = int.Parse(values[4]);
+			m_AttrIdList.Add(int.Parse(values[5]));
+			m_AttrValueList.Add(int.Parse(values[6]));
+			m_AttrIdList.Add(int.Parse(values[7]));
+			m_AttrValueList.Add(int.Parse(values[8]));
+			m_AttrIdList.Add(int.Parse(values[9]));
+			m_AttrValueList.Add(int.Parse(values[10]));
+			m_AttrIdList.Add(int.Parse(values[11]));
+			m_AttrValueList.Add(int.Parse(values[12]));
 			mIsInit = true;
 			dataRow = string.Empty;
 		}

@@ -97,17 +97,17 @@ namespace Shark
 				m_ID = int.Parse(dataRow.Substring(0, dataRow.IndexOf('\t')));
 				return;
 			}
-			string[] _container1544 = dataRow.Split('\t');
-			m_ID = int.Parse(_container1544[0]);
-			m_WorldMin = int.Parse(_container1544[1]);
-			m_WorldMax = int.Parse(_container1544[2]);
-			m_ItemId = int.Parse(_container1544[3]);
-			m_ItemCount = int.Parse(_container1544[4]);
-			m_RewardType = int.Parse(_container1544[5]);
-			m_CountLimit = int.Parse(_container1544[6]);
-			m_MDId = int.Parse(_container1544[7]);
-			m_IsBigReward = _container1544[8].ToUpper().Equals("TRUE");
-			m_paramSec = int.Parse(_container1544[9]);
+			string[] values = dataRow.Split('\t');
+			m_ID = int.Parse(values[0]);
+			m_WorldMin = int.Parse(values[1]);
+			m_WorldMax = int.Parse(values[2]);
+			m_ItemId = int.Parse(values[3]);
+			m_ItemCount = int.Parse(values[4]);
+			m_RewardType = int.Parse(values[5]);
+			m_CountLimit = int.Parse(values[6]);
+			m_MDId = int.Parse(values[7]);
+			m_IsBigReward = values[8].ToUpper().Equals("TRUE");
+			m_paramSec = int.Parse(values[9]);
 			mIsInit = true;
 		}
 
@@ -119,16 +119,16 @@ namespace Shark
 
 		private void Init()
 		{
-			string[] _container1544 = dataRow.Split('\t');
-			m_WorldMin = int.Parse(_container1544[1]);
-			m_WorldMax = int.Parse(_container1544[2]);
-			m_ItemId = int.Parse(_container1544[3]);
-			m_ItemCount = int.Parse(_container1544[4]);
-			m_RewardType = int.Parse(_container1544[5]);
-			m_CountLimit = int.Parse(_container1544[6]);
-			m_MDId = int.Parse(_container1544[7]);
-			m_IsBigReward = _container1544[8].ToUpper().Equals("TRUE");
-			m_paramSec = int.Parse(_container1544[9]);
+			string[] values = dataRow.Split('\t');
+			m_WorldMin = int.Parse(values[1]);
+			m_WorldMax = int.Parse(values[2]);
+			m_ItemId = int.Parse(values[3]);
+			m_ItemCount = int.Parse(values[4]);
+			m_RewardType = int.Parse(values[5]);
+			m_CountLimit = int.Parse(values[6]);
+			m_MDId = int.Parse(values[7]);
+			m_IsBigReward = values[8].ToUpper().Equals("TRUE");
+			m_paramSec = int.Parse(values[9]);
 			mIsInit = true;
 			dataRow = string.Empty;
 		}

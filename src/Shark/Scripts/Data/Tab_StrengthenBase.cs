@@ -114,22 +114,22 @@ namespace Shark
 				m_ID = int.Parse(dataRow.Substring(0, dataRow.IndexOf('\t')));
 				return;
 			}
-			string[] _container1544 = dataRow.Split('\t');
-			m_ID = int.Parse(_container1544[0]);
-			m_StrDictID = int.Parse(_container1544[1]);
-			m_Icon = _container1544[2];
-			m_UseLogic = int.Parse(_container1544[3]);
-			m_GoalNum = int.Parse(_container1544[4]);
-			m_ParamList.Add(int.Parse(_container1544[5]));
-			m_ParamList.Add(int.Parse(_container1544[6]));
-			m_SortLevel = int.Parse(_container1544[7]);
-			m_FunctionID = int.Parse(_container1544[8]);
-			m_UIID = int.Parse(_container1544[9]);
-			m_ActiveID = int.Parse(_container1544[10]);
-			m_AttrIdList.Add(int.Parse(_container1544[11]));
-			m_AttrValueList.Add(int.Parse(_container1544[12]));
-			m_AttrIdList.Add(int.Parse(_container1544[13]));
-			m_AttrValueList.Add(int.Parse(_container1544[14]));
+			string[] values = dataRow.Split('\t');
+			m_ID = int.Parse(values[0]);
+			m_StrDictID = int.Parse(values[1]);
+			m_Icon = values[2];
+			m_UseLogic = int.Parse(values[3]);
+			m_GoalNum = int.Parse(values[4]);
+			m_ParamList.Add(int.Parse(values[5]));
+			m_ParamList.Add(int.Parse(values[6]));
+			m_SortLevel = int.Parse(values[7]);
+			m_FunctionID = int.Parse(values[8]);
+			m_UIID = int.Parse(values[9]);
+			m_ActiveID = int.Parse(values[10]);
+			m_AttrIdList.Add(int.Parse(values[11]));
+			m_AttrValueList.Add(int.Parse(values[12]));
+			m_AttrIdList.Add(int.Parse(values[13]));
+			m_AttrValueList.Add(int.Parse(values[14]));
 			mIsInit = true;
 		}
 
@@ -141,21 +141,21 @@ namespace Shark
 
 		private void Init()
 		{
-			string[] _container1544 = dataRow.Split('\t');
-			m_StrDictID = int.Parse(_container1544[1]);
-			m_Icon = _container1544[2];
-			m_UseLogic = int.Parse(_container1544[3]);
-			m_GoalNum = int.Parse(_container1544[4]);
-			m_ParamList.Add(int.Parse(_container1544[5]));
-			m_ParamList.Add(int.Parse(_container1544[6]));
-			m_SortLevel = int.Parse(_container1544[7]);
-			m_FunctionID = int.Parse(_container1544[8]);
-			m_UIID = int.Parse(_container1544[9]);
-			m_ActiveID = int.Parse(_container1544[10]);
-			m_AttrIdList.Add(int.Parse(_container1544[11]));
-			m_AttrValueList.Add(int.Parse(_container1544[12]));
-			m_AttrIdList.Add(int.Parse(_container1544[13]));
-			m_AttrValueList.Add(int.Parse(_container1544[14]));
+			string[] values = dataRow.Split('\t');
+			m_StrDictID = int.Parse(values[1]);
+			m_Icon = values[2];
+			m_UseLogic = int.Parse(values[3]);
+			m_GoalNum = int.Parse(values[4]);
+			m_ParamList.Add(int.Parse(values[5]));
+			m_ParamList.Add(int.Parse(values[6]));
+			m_SortLevel = int.Parse(values[7]);
+			m_FunctionID = int.Parse(values[8]);
+			m_UIID = int.Parse(values[9]);
+			m_ActiveID = int.Parse(values[10]);
+			m_AttrIdList.Add(int.Parse(values[11]));
+			m_AttrValueList.Add(int.Parse(values[12]));
+			m_AttrIdList.Add(int.Parse(values[13]));
+			m_AttrValueList.Add(int.Parse(values[14]));
 			mIsInit = true;
 			dataRow = string.Empty;
 		}
