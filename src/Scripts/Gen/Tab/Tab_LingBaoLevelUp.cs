@@ -59,14 +59,14 @@ public class Tab_LingBaoLevelUp : IDataUnit
         {
             string[] arrayStrInfo = dataRow.Split('\t');
             m_Id = int.Parse(arrayStrInfo[0]);
-            m_MoneyType = (int)int.Parse(arrayStrInfo[1]);
-            m_MoneyCost = (int)int.Parse(arrayStrInfo[2]);
-            m_AttrIdList.Add((int)int.Parse(arrayStrInfo[3]));
-            m_AttrValueList.Add((int)int.Parse(arrayStrInfo[4]));
-            m_AttrIdList.Add((int)int.Parse(arrayStrInfo[5]));
-            m_AttrValueList.Add((int)int.Parse(arrayStrInfo[6]));
-            m_AttrIdList.Add((int)int.Parse(arrayStrInfo[7]));
-            m_AttrValueList.Add((int)int.Parse(arrayStrInfo[8]));
+            m_MoneyType = int.Parse(arrayStrInfo[1]);
+            m_MoneyCost = int.Parse(arrayStrInfo[2]);
+            m_AttrIdList.Add(int.Parse(arrayStrInfo[3]));
+            m_AttrValueList.Add(int.Parse(arrayStrInfo[4]));
+            m_AttrIdList.Add(int.Parse(arrayStrInfo[5]));
+            m_AttrValueList.Add(int.Parse(arrayStrInfo[6]));
+            m_AttrIdList.Add(int.Parse(arrayStrInfo[7]));
+            m_AttrValueList.Add(int.Parse(arrayStrInfo[8]));
             mIsInit = true;
         }
     }
@@ -79,14 +79,14 @@ public class Tab_LingBaoLevelUp : IDataUnit
     private void Init()
     {
         string[] arrayStrInfo = dataRow.Split('\t');
-            m_MoneyType = (int)int.Parse(arrayStrInfo[1]);
-            m_MoneyCost = (int)int.Parse(arrayStrInfo[2]);
-            m_AttrIdList.Add((int)int.Parse(arrayStrInfo[3]));
-            m_AttrValueList.Add((int)int.Parse(arrayStrInfo[4]));
-            m_AttrIdList.Add((int)int.Parse(arrayStrInfo[5]));
-            m_AttrValueList.Add((int)int.Parse(arrayStrInfo[6]));
-            m_AttrIdList.Add((int)int.Parse(arrayStrInfo[7]));
-            m_AttrValueList.Add((int)int.Parse(arrayStrInfo[8]));
+            m_MoneyType = int.Parse(arrayStrInfo[1]);
+            m_MoneyCost = int.Parse(arrayStrInfo[2]);
+            m_AttrIdList.Add(int.Parse(arrayStrInfo[3]));
+            m_AttrValueList.Add(int.Parse(arrayStrInfo[4]));
+            m_AttrIdList.Add(int.Parse(arrayStrInfo[5]));
+            m_AttrValueList.Add(int.Parse(arrayStrInfo[6]));
+            m_AttrIdList.Add(int.Parse(arrayStrInfo[7]));
+            m_AttrValueList.Add(int.Parse(arrayStrInfo[8]));
         mIsInit = true;
         dataRow = string.Empty;
     }

@@ -80,23 +80,23 @@ public class Tab_LingBaoQiLing : IDataUnit
         {
             string[] arrayStrInfo = dataRow.Split('\t');
             m_Id = int.Parse(arrayStrInfo[0]);
-            m_ItemId = (int)int.Parse(arrayStrInfo[1]);
-            m_ItemCount = (int)int.Parse(arrayStrInfo[2]);
-            m_AttrRateList.Add((int)int.Parse(arrayStrInfo[3]));
-            m_AttrRateList.Add((int)int.Parse(arrayStrInfo[4]));
-            m_AttrRateList.Add((int)int.Parse(arrayStrInfo[5]));
-            m_MinAddValueList.Add((int)int.Parse(arrayStrInfo[6]));
-            m_MaxAddValueList.Add((int)int.Parse(arrayStrInfo[7]));
-            m_MinAddValueList.Add((int)int.Parse(arrayStrInfo[8]));
-            m_MaxAddValueList.Add((int)int.Parse(arrayStrInfo[9]));
-            m_MinAddValueList.Add((int)int.Parse(arrayStrInfo[10]));
-            m_MaxAddValueList.Add((int)int.Parse(arrayStrInfo[11]));
-            m_MinAddValueList.Add((int)int.Parse(arrayStrInfo[12]));
-            m_MaxAddValueList.Add((int)int.Parse(arrayStrInfo[13]));
-            m_MinAddValueList.Add((int)int.Parse(arrayStrInfo[14]));
-            m_MaxAddValueList.Add((int)int.Parse(arrayStrInfo[15]));
-            m_DefaultAttrValue = (int)int.Parse(arrayStrInfo[16]);
-            m_GuaranteeAddRate = (int)int.Parse(arrayStrInfo[17]);
+            m_ItemId = int.Parse(arrayStrInfo[1]);
+            m_ItemCount = int.Parse(arrayStrInfo[2]);
+            m_AttrRateList.Add(int.Parse(arrayStrInfo[3]));
+            m_AttrRateList.Add(int.Parse(arrayStrInfo[4]));
+            m_AttrRateList.Add(int.Parse(arrayStrInfo[5]));
+            m_MinAddValueList.Add(int.Parse(arrayStrInfo[6]));
+            m_MaxAddValueList.Add(int.Parse(arrayStrInfo[7]));
+            m_MinAddValueList.Add(int.Parse(arrayStrInfo[8]));
+            m_MaxAddValueList.Add(int.Parse(arrayStrInfo[9]));
+            m_MinAddValueList.Add(int.Parse(arrayStrInfo[10]));
+            m_MaxAddValueList.Add(int.Parse(arrayStrInfo[11]));
+            m_MinAddValueList.Add(int.Parse(arrayStrInfo[12]));
+            m_MaxAddValueList.Add(int.Parse(arrayStrInfo[13]));
+            m_MinAddValueList.Add(int.Parse(arrayStrInfo[14]));
+            m_MaxAddValueList.Add(int.Parse(arrayStrInfo[15]));
+            m_DefaultAttrValue = int.Parse(arrayStrInfo[16]);
+            m_GuaranteeAddRate = int.Parse(arrayStrInfo[17]);
             mIsInit = true;
         }
     }
@@ -109,23 +109,23 @@ public class Tab_LingBaoQiLing : IDataUnit
     private void Init()
     {
         string[] arrayStrInfo = dataRow.Split('\t');
-            m_ItemId = (int)int.Parse(arrayStrInfo[1]);
-            m_ItemCount = (int)int.Parse(arrayStrInfo[2]);
-            m_AttrRateList.Add((int)int.Parse(arrayStrInfo[3]));
-            m_AttrRateList.Add((int)int.Parse(arrayStrInfo[4]));
-            m_AttrRateList.Add((int)int.Parse(arrayStrInfo[5]));
-            m_MinAddValueList.Add((int)int.Parse(arrayStrInfo[6]));
-            m_MaxAddValueList.Add((int)int.Parse(arrayStrInfo[7]));
-            m_MinAddValueList.Add((int)int.Parse(arrayStrInfo[8]));
-            m_MaxAddValueList.Add((int)int.Parse(arrayStrInfo[9]));
-            m_MinAddValueList.Add((int)int.Parse(arrayStrInfo[10]));
-            m_MaxAddValueList.Add((int)int.Parse(arrayStrInfo[11]));
-            m_MinAddValueList.Add((int)int.Parse(arrayStrInfo[12]));
-            m_MaxAddValueList.Add((int)int.Parse(arrayStrInfo[13]));
-            m_MinAddValueList.Add((int)int.Parse(arrayStrInfo[14]));
-            m_MaxAddValueList.Add((int)int.Parse(arrayStrInfo[15]));
-            m_DefaultAttrValue = (int)int.Parse(arrayStrInfo[16]);
-            m_GuaranteeAddRate = (int)int.Parse(arrayStrInfo[17]);
+            m_ItemId = int.Parse(arrayStrInfo[1]);
+            m_ItemCount = int.Parse(arrayStrInfo[2]);
+            m_AttrRateList.Add(int.Parse(arrayStrInfo[3]));
+            m_AttrRateList.Add(int.Parse(arrayStrInfo[4]));
+            m_AttrRateList.Add(int.Parse(arrayStrInfo[5]));
+            m_MinAddValueList.Add(int.Parse(arrayStrInfo[6]));
+            m_MaxAddValueList.Add(int.Parse(arrayStrInfo[7]));
+            m_MinAddValueList.Add(int.Parse(arrayStrInfo[8]));
+            m_MaxAddValueList.Add(int.Parse(arrayStrInfo[9]));
+            m_MinAddValueList.Add(int.Parse(arrayStrInfo[10]));
+            m_MaxAddValueList.Add(int.Parse(arrayStrInfo[11]));
+            m_MinAddValueList.Add(int.Parse(arrayStrInfo[12]));
+            m_MaxAddValueList.Add(int.Parse(arrayStrInfo[13]));
+            m_MinAddValueList.Add(int.Parse(arrayStrInfo[14]));
+            m_MaxAddValueList.Add(int.Parse(arrayStrInfo[15]));
+            m_DefaultAttrValue = int.Parse(arrayStrInfo[16]);
+            m_GuaranteeAddRate = int.Parse(arrayStrInfo[17]);
         mIsInit = true;
         dataRow = string.Empty;
     }

@@ -66,15 +66,15 @@ public class Tab_LingGangBase : IDataUnit
         {
             string[] arrayStrInfo = dataRow.Split('\t');
             m_Id = int.Parse(arrayStrInfo[0]);
-            m_Exp = (long)long.Parse(arrayStrInfo[1]);
-            m_AttrIdList.Add((int)int.Parse(arrayStrInfo[2]));
-            m_AttrValueList.Add((int)int.Parse(arrayStrInfo[3]));
-            m_AttrIdList.Add((int)int.Parse(arrayStrInfo[4]));
-            m_AttrValueList.Add((int)int.Parse(arrayStrInfo[5]));
-            m_AttrIdList.Add((int)int.Parse(arrayStrInfo[6]));
-            m_AttrValueList.Add((int)int.Parse(arrayStrInfo[7]));
-            m_DamageDelPercent = (int)int.Parse(arrayStrInfo[8]);
-            m_MaxLingGangPoint = (long)long.Parse(arrayStrInfo[9]);
+            m_Exp = long.Parse(arrayStrInfo[1]);
+            m_AttrIdList.Add(int.Parse(arrayStrInfo[2]));
+            m_AttrValueList.Add(int.Parse(arrayStrInfo[3]));
+            m_AttrIdList.Add(int.Parse(arrayStrInfo[4]));
+            m_AttrValueList.Add(int.Parse(arrayStrInfo[5]));
+            m_AttrIdList.Add(int.Parse(arrayStrInfo[6]));
+            m_AttrValueList.Add(int.Parse(arrayStrInfo[7]));
+            m_DamageDelPercent = int.Parse(arrayStrInfo[8]);
+            m_MaxLingGangPoint = long.Parse(arrayStrInfo[9]);
             mIsInit = true;
         }
     }
@@ -87,15 +87,15 @@ public class Tab_LingGangBase : IDataUnit
     private void Init()
     {
         string[] arrayStrInfo = dataRow.Split('\t');
-            m_Exp = (long)long.Parse(arrayStrInfo[1]);
-            m_AttrIdList.Add((int)int.Parse(arrayStrInfo[2]));
-            m_AttrValueList.Add((int)int.Parse(arrayStrInfo[3]));
-            m_AttrIdList.Add((int)int.Parse(arrayStrInfo[4]));
-            m_AttrValueList.Add((int)int.Parse(arrayStrInfo[5]));
-            m_AttrIdList.Add((int)int.Parse(arrayStrInfo[6]));
-            m_AttrValueList.Add((int)int.Parse(arrayStrInfo[7]));
-            m_DamageDelPercent = (int)int.Parse(arrayStrInfo[8]);
-            m_MaxLingGangPoint = (long)long.Parse(arrayStrInfo[9]);
+            m_Exp = long.Parse(arrayStrInfo[1]);
+            m_AttrIdList.Add(int.Parse(arrayStrInfo[2]));
+            m_AttrValueList.Add(int.Parse(arrayStrInfo[3]));
+            m_AttrIdList.Add(int.Parse(arrayStrInfo[4]));
+            m_AttrValueList.Add(int.Parse(arrayStrInfo[5]));
+            m_AttrIdList.Add(int.Parse(arrayStrInfo[6]));
+            m_AttrValueList.Add(int.Parse(arrayStrInfo[7]));
+            m_DamageDelPercent = int.Parse(arrayStrInfo[8]);
+            m_MaxLingGangPoint = long.Parse(arrayStrInfo[9]);
         mIsInit = true;
         dataRow = string.Empty;
     }

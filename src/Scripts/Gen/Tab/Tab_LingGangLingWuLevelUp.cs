@@ -52,15 +52,15 @@ public class Tab_LingGangLingWuLevelUp : IDataUnit
         {
             string[] arrayStrInfo = dataRow.Split('\t');
             m_Id = int.Parse(arrayStrInfo[0]);
-            m_CostPoint = (int)int.Parse(arrayStrInfo[1]);
-            m_AttrIdList.Add((int)int.Parse(arrayStrInfo[2]));
-            m_AttrValueList.Add((int)int.Parse(arrayStrInfo[3]));
-            m_AttrIdList.Add((int)int.Parse(arrayStrInfo[4]));
-            m_AttrValueList.Add((int)int.Parse(arrayStrInfo[5]));
-            m_AttrIdList.Add((int)int.Parse(arrayStrInfo[6]));
-            m_AttrValueList.Add((int)int.Parse(arrayStrInfo[7]));
-            m_AttrIdList.Add((int)int.Parse(arrayStrInfo[8]));
-            m_AttrValueList.Add((int)int.Parse(arrayStrInfo[9]));
+            m_CostPoint = int.Parse(arrayStrInfo[1]);
+            m_AttrIdList.Add(int.Parse(arrayStrInfo[2]));
+            m_AttrValueList.Add(int.Parse(arrayStrInfo[3]));
+            m_AttrIdList.Add(int.Parse(arrayStrInfo[4]));
+            m_AttrValueList.Add(int.Parse(arrayStrInfo[5]));
+            m_AttrIdList.Add(int.Parse(arrayStrInfo[6]));
+            m_AttrValueList.Add(int.Parse(arrayStrInfo[7]));
+            m_AttrIdList.Add(int.Parse(arrayStrInfo[8]));
+            m_AttrValueList.Add(int.Parse(arrayStrInfo[9]));
             mIsInit = true;
         }
     }
@@ -73,15 +73,15 @@ public class Tab_LingGangLingWuLevelUp : IDataUnit
     private void Init()
     {
         string[] arrayStrInfo = dataRow.Split('\t');
-            m_CostPoint = (int)int.Parse(arrayStrInfo[1]);
-            m_AttrIdList.Add((int)int.Parse(arrayStrInfo[2]));
-            m_AttrValueList.Add((int)int.Parse(arrayStrInfo[3]));
-            m_AttrIdList.Add((int)int.Parse(arrayStrInfo[4]));
-            m_AttrValueList.Add((int)int.Parse(arrayStrInfo[5]));
-            m_AttrIdList.Add((int)int.Parse(arrayStrInfo[6]));
-            m_AttrValueList.Add((int)int.Parse(arrayStrInfo[7]));
-            m_AttrIdList.Add((int)int.Parse(arrayStrInfo[8]));
-            m_AttrValueList.Add((int)int.Parse(arrayStrInfo[9]));
+            m_CostPoint = int.Parse(arrayStrInfo[1]);
+            m_AttrIdList.Add(int.Parse(arrayStrInfo[2]));
+            m_AttrValueList.Add(int.Parse(arrayStrInfo[3]));
+            m_AttrIdList.Add(int.Parse(arrayStrInfo[4]));
+            m_AttrValueList.Add(int.Parse(arrayStrInfo[5]));
+            m_AttrIdList.Add(int.Parse(arrayStrInfo[6]));
+            m_AttrValueList.Add(int.Parse(arrayStrInfo[7]));
+            m_AttrIdList.Add(int.Parse(arrayStrInfo[8]));
+            m_AttrValueList.Add(int.Parse(arrayStrInfo[9]));
         mIsInit = true;
         dataRow = string.Empty;
     }

@@ -55,9 +55,9 @@ public class Tab_LingGangSkillLevelUp : IDataUnit
             string[] arrayStrInfo = dataRow.Split('\t');
             m_Id = int.Parse(arrayStrInfo[0]);
             m_Name = arrayStrInfo[1];
-            m_PassiveSkillId = (int)int.Parse(arrayStrInfo[2]);
-            m_ItemId = (int)int.Parse(arrayStrInfo[3]);
-            m_ItemCount = (int)int.Parse(arrayStrInfo[4]);
+            m_PassiveSkillId = int.Parse(arrayStrInfo[2]);
+            m_ItemId = int.Parse(arrayStrInfo[3]);
+            m_ItemCount = int.Parse(arrayStrInfo[4]);
             mIsInit = true;
         }
     }
@@ -71,9 +71,9 @@ public class Tab_LingGangSkillLevelUp : IDataUnit
     {
         string[] arrayStrInfo = dataRow.Split('\t');
             m_Name = arrayStrInfo[1];
-            m_PassiveSkillId = (int)int.Parse(arrayStrInfo[2]);
-            m_ItemId = (int)int.Parse(arrayStrInfo[3]);
-            m_ItemCount = (int)int.Parse(arrayStrInfo[4]);
+            m_PassiveSkillId = int.Parse(arrayStrInfo[2]);
+            m_ItemId = int.Parse(arrayStrInfo[3]);
+            m_ItemCount = int.Parse(arrayStrInfo[4]);
         mIsInit = true;
         dataRow = string.Empty;
     }

@@ -105,23 +105,23 @@ public class Tab_LingGangStepBase : IDataUnit
         {
             string[] arrayStrInfo = dataRow.Split('\t');
             m_Id = int.Parse(arrayStrInfo[0]);
-            m_Star = (int)int.Parse(arrayStrInfo[1]);
-            m_Step = (int)int.Parse(arrayStrInfo[2]);
-            m_Exp = (int)int.Parse(arrayStrInfo[3]);
-            m_UnLockLevel = (int)int.Parse(arrayStrInfo[4]);
-            m_UnLockItem = (int)int.Parse(arrayStrInfo[5]);
-            m_UnLockItemNum = (int)int.Parse(arrayStrInfo[6]);
-            m_AttrIdList.Add((int)int.Parse(arrayStrInfo[7]));
-            m_AttrValueList.Add((int)int.Parse(arrayStrInfo[8]));
-            m_AttrIdList.Add((int)int.Parse(arrayStrInfo[9]));
-            m_AttrValueList.Add((int)int.Parse(arrayStrInfo[10]));
-            m_AttrIdList.Add((int)int.Parse(arrayStrInfo[11]));
-            m_AttrValueList.Add((int)int.Parse(arrayStrInfo[12]));
-            m_AttrIdList.Add((int)int.Parse(arrayStrInfo[13]));
-            m_AttrValueList.Add((int)int.Parse(arrayStrInfo[14]));
-            m_FakeObjId = (int)int.Parse(arrayStrInfo[15]);
-            m_EffectId = (int)int.Parse(arrayStrInfo[16]);
-            m_JianKeEffectId = (int)int.Parse(arrayStrInfo[17]);
+            m_Star = int.Parse(arrayStrInfo[1]);
+            m_Step = int.Parse(arrayStrInfo[2]);
+            m_Exp = int.Parse(arrayStrInfo[3]);
+            m_UnLockLevel = int.Parse(arrayStrInfo[4]);
+            m_UnLockItem = int.Parse(arrayStrInfo[5]);
+            m_UnLockItemNum = int.Parse(arrayStrInfo[6]);
+            m_AttrIdList.Add(int.Parse(arrayStrInfo[7]));
+            m_AttrValueList.Add(int.Parse(arrayStrInfo[8]));
+            m_AttrIdList.Add(int.Parse(arrayStrInfo[9]));
+            m_AttrValueList.Add(int.Parse(arrayStrInfo[10]));
+            m_AttrIdList.Add(int.Parse(arrayStrInfo[11]));
+            m_AttrValueList.Add(int.Parse(arrayStrInfo[12]));
+            m_AttrIdList.Add(int.Parse(arrayStrInfo[13]));
+            m_AttrValueList.Add(int.Parse(arrayStrInfo[14]));
+            m_FakeObjId = int.Parse(arrayStrInfo[15]);
+            m_EffectId = int.Parse(arrayStrInfo[16]);
+            m_JianKeEffectId = int.Parse(arrayStrInfo[17]);
             mIsInit = true;
         }
     }
@@ -134,23 +134,23 @@ public class Tab_LingGangStepBase : IDataUnit
     private void Init()
     {
         string[] arrayStrInfo = dataRow.Split('\t');
-            m_Star = (int)int.Parse(arrayStrInfo[1]);
-            m_Step = (int)int.Parse(arrayStrInfo[2]);
-            m_Exp = (int)int.Parse(arrayStrInfo[3]);
-            m_UnLockLevel = (int)int.Parse(arrayStrInfo[4]);
-            m_UnLockItem = (int)int.Parse(arrayStrInfo[5]);
-            m_UnLockItemNum = (int)int.Parse(arrayStrInfo[6]);
-            m_AttrIdList.Add((int)int.Parse(arrayStrInfo[7]));
-            m_AttrValueList.Add((int)int.Parse(arrayStrInfo[8]));
-            m_AttrIdList.Add((int)int.Parse(arrayStrInfo[9]));
-            m_AttrValueList.Add((int)int.Parse(arrayStrInfo[10]));
-            m_AttrIdList.Add((int)int.Parse(arrayStrInfo[11]));
-            m_AttrValueList.Add((int)int.Parse(arrayStrInfo[12]));
-            m_AttrIdList.Add((int)int.Parse(arrayStrInfo[13]));
-            m_AttrValueList.Add((int)int.Parse(arrayStrInfo[14]));
-            m_FakeObjId = (int)int.Parse(arrayStrInfo[15]);
-            m_EffectId = (int)int.Parse(arrayStrInfo[16]);
-            m_JianKeEffectId = (int)int.Parse(arrayStrInfo[17]);
+            m_Star = int.Parse(arrayStrInfo[1]);
+            m_Step = int.Parse(arrayStrInfo[2]);
+            m_Exp = int.Parse(arrayStrInfo[3]);
+            m_UnLockLevel = int.Parse(arrayStrInfo[4]);
+            m_UnLockItem = int.Parse(arrayStrInfo[5]);
+            m_UnLockItemNum = int.Parse(arrayStrInfo[6]);
+            m_AttrIdList.Add(int.Parse(arrayStrInfo[7]));
+            m_AttrValueList.Add(int.Parse(arrayStrInfo[8]));
+            m_AttrIdList.Add(int.Parse(arrayStrInfo[9]));
+            m_AttrValueList.Add(int.Parse(arrayStrInfo[10]));
+            m_AttrIdList.Add(int.Parse(arrayStrInfo[11]));
+            m_AttrValueList.Add(int.Parse(arrayStrInfo[12]));
+            m_AttrIdList.Add(int.Parse(arrayStrInfo[13]));
+            m_AttrValueList.Add(int.Parse(arrayStrInfo[14]));
+            m_FakeObjId = int.Parse(arrayStrInfo[15]);
+            m_EffectId = int.Parse(arrayStrInfo[16]);
+            m_JianKeEffectId = int.Parse(arrayStrInfo[17]);
         mIsInit = true;
         dataRow = string.Empty;
     }

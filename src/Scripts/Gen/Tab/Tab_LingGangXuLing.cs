@@ -91,21 +91,21 @@ public class Tab_LingGangXuLing : IDataUnit
         {
             string[] arrayStrInfo = dataRow.Split('\t');
             m_Id = int.Parse(arrayStrInfo[0]);
-            m_LimitStep = (int)int.Parse(arrayStrInfo[1]);
-            m_ItemId = (int)int.Parse(arrayStrInfo[2]);
-            m_ItemCount = (int)int.Parse(arrayStrInfo[3]);
-            m_SureSucceedMoney = (int)int.Parse(arrayStrInfo[4]);
-            m_Rate = (int)int.Parse(arrayStrInfo[5]);
-            m_CriticalRate = (int)int.Parse(arrayStrInfo[6]);
-            m_CriticalAddLv = (int)int.Parse(arrayStrInfo[7]);
-            m_AttrIdList.Add((int)int.Parse(arrayStrInfo[8]));
-            m_AttrValueList.Add((int)int.Parse(arrayStrInfo[9]));
-            m_AttrIdList.Add((int)int.Parse(arrayStrInfo[10]));
-            m_AttrValueList.Add((int)int.Parse(arrayStrInfo[11]));
-            m_AttrIdList.Add((int)int.Parse(arrayStrInfo[12]));
-            m_AttrValueList.Add((int)int.Parse(arrayStrInfo[13]));
-            m_AttrIdList.Add((int)int.Parse(arrayStrInfo[14]));
-            m_AttrValueList.Add((int)int.Parse(arrayStrInfo[15]));
+            m_LimitStep = int.Parse(arrayStrInfo[1]);
+            m_ItemId = int.Parse(arrayStrInfo[2]);
+            m_ItemCount = int.Parse(arrayStrInfo[3]);
+            m_SureSucceedMoney = int.Parse(arrayStrInfo[4]);
+            m_Rate = int.Parse(arrayStrInfo[5]);
+            m_CriticalRate = int.Parse(arrayStrInfo[6]);
+            m_CriticalAddLv = int.Parse(arrayStrInfo[7]);
+            m_AttrIdList.Add(int.Parse(arrayStrInfo[8]));
+            m_AttrValueList.Add(int.Parse(arrayStrInfo[9]));
+            m_AttrIdList.Add(int.Parse(arrayStrInfo[10]));
+            m_AttrValueList.Add(int.Parse(arrayStrInfo[11]));
+            m_AttrIdList.Add(int.Parse(arrayStrInfo[12]));
+            m_AttrValueList.Add(int.Parse(arrayStrInfo[13]));
+            m_AttrIdList.Add(int.Parse(arrayStrInfo[14]));
+            m_AttrValueList.Add(int.Parse(arrayStrInfo[15]));
             mIsInit = true;
         }
     }
@@ -118,21 +118,21 @@ public class Tab_LingGangXuLing : IDataUnit
     private void Init()
     {
         string[] arrayStrInfo = dataRow.Split('\t');
-            m_LimitStep = (int)int.Parse(arrayStrInfo[1]);
-            m_ItemId = (int)int.Parse(arrayStrInfo[2]);
-            m_ItemCount = (int)int.Parse(arrayStrInfo[3]);
-            m_SureSucceedMoney = (int)int.Parse(arrayStrInfo[4]);
-            m_Rate = (int)int.Parse(arrayStrInfo[5]);
-            m_CriticalRate = (int)int.Parse(arrayStrInfo[6]);
-            m_CriticalAddLv = (int)int.Parse(arrayStrInfo[7]);
-            m_AttrIdList.Add((int)int.Parse(arrayStrInfo[8]));
-            m_AttrValueList.Add((int)int.Parse(arrayStrInfo[9]));
-            m_AttrIdList.Add((int)int.Parse(arrayStrInfo[10]));
-            m_AttrValueList.Add((int)int.Parse(arrayStrInfo[11]));
-            m_AttrIdList.Add((int)int.Parse(arrayStrInfo[12]));
-            m_AttrValueList.Add((int)int.Parse(arrayStrInfo[13]));
-            m_AttrIdList.Add((int)int.Parse(arrayStrInfo[14]));
-            m_AttrValueList.Add((int)int.Parse(arrayStrInfo[15]));
+            m_LimitStep = int.Parse(arrayStrInfo[1]);
+            m_ItemId = int.Parse(arrayStrInfo[2]);
+            m_ItemCount = int.Parse(arrayStrInfo[3]);
+            m_SureSucceedMoney = int.Parse(arrayStrInfo[4]);
+            m_Rate = int.Parse(arrayStrInfo[5]);
+            m_CriticalRate = int.Parse(arrayStrInfo[6]);
+            m_CriticalAddLv = int.Parse(arrayStrInfo[7]);
+            m_AttrIdList.Add(int.Parse(arrayStrInfo[8]));
+            m_AttrValueList.Add(int.Parse(arrayStrInfo[9]));
+            m_AttrIdList.Add(int.Parse(arrayStrInfo[10]));
+            m_AttrValueList.Add(int.Parse(arrayStrInfo[11]));
+            m_AttrIdList.Add(int.Parse(arrayStrInfo[12]));
+            m_AttrValueList.Add(int.Parse(arrayStrInfo[13]));
+            m_AttrIdList.Add(int.Parse(arrayStrInfo[14]));
+            m_AttrValueList.Add(int.Parse(arrayStrInfo[15]));
         mIsInit = true;
         dataRow = string.Empty;
     }
